@@ -1,0 +1,10 @@
+using BRILEVO.Business.Models;
+using BRILEVO.Data.DomainClasses;
+
+namespace BRILEVO.Business.Mappers
+{
+    public interface IProductSpecsMapper
+    {
+        ProductSpecModel Map(ProductListItem source);
+    }
+}

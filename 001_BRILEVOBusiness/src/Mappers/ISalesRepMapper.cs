@@ -1,0 +1,10 @@
+using BRILEVO.Business.Models;
+using BRILEVO.Web.Integration.SalesRepFinder;
+
+namespace BRILEVO.Business.Mappers
+{
+    public interface ISalesRepMapper
+    {
+        SaleRepContactViewModel MapFrom(SalesRepFinderResult source);
+    }
+}

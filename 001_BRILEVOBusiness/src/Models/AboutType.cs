@@ -1,0 +1,8 @@
+namespace BRILEVO.Business.Models
+{
+    public enum AboutType
+    {
+        TermsOfService,
+        PrivacyPolicy
+    }
+}

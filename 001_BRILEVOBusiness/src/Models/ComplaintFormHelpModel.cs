@@ -1,0 +1,7 @@
+namespace BRILEVO.Business.Models
+{
+    public class ComplaintFormHelpModel
+    {
+        public string Content { get; set; }
+    }
+}

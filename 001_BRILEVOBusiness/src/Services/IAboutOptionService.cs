@@ -1,0 +1,9 @@
+using BRILEVO.Business.Models;
+
+namespace BRILEVO.Business.Services
+{
+    public interface IAboutOptionService
+    {
+        AboutOption GetOptionByType(AboutType type);
+    }
+}

@@ -1,0 +1,16 @@
+using BRILEVO.Business.Mappers;
+using BRILEVO.Business.Models;
+using BRILEVO.Data.DomainClasses;
+using BRILEVO.Data.Repositories;
+using BRILEVO.Web.Integration.ComplaintForm;
+using BRILEVO.Plugins.Messenger;
+
+
+namespace BRILEVO.Business.Services
+{
+    public interface IComplaintFormService
+    {
+        void SubmitComplaintForm(ComplaintFormModel form);
+        void SendLocalComplaintForms();
+    }
+}

@@ -1,0 +1,7 @@
+namespace BRILEVO.Business.Services
+{
+    public interface IDisclaimerService
+    {
+        string GetCalculatorDisclaimer();
+    }
+}

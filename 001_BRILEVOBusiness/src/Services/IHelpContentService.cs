@@ -1,0 +1,15 @@
+using BRILEVO.Business.Helpers;
+using BRILEVO.Business.Models;
+using BRILEVO.Data.DomainClasses;
+using BRILEVO.Data.Repositories;
+using BRILEVO.Web.Integration.WebSiteContent;
+
+namespace BRILEVO.Business.Services
+{
+    public interface IHelpContentService
+    {
+        ComplaintFormHelpModel GetModel();
+
+        void CachedHelpContent();
+    }
+}

@@ -1,0 +1,9 @@
+using BRILEVO.Business.Models;
+
+namespace BRILEVO.Business.Services
+{
+    public interface IHelpOptionService
+    {
+        HelpManualOption GetOptionByType(HelpManualType type);
+    }
+}

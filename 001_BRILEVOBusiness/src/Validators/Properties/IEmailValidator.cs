@@ -1,0 +1,7 @@
+namespace BRILEVO.Business.Validators.Properties
+{
+    public interface IEmailValidator
+    {
+        bool IsValid(string email);
+    }
+}

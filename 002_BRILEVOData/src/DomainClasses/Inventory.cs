@@ -1,0 +1,22 @@
+using Cirrious.MvvmCross.Community.Plugins.Sqlite;
+
+namespace BRILEVO.Data.DomainClasses
+{
+    public class Inventory
+    {
+        [PrimaryKey, AutoIncrement]
+        public int Id { get; set; }
+        public int ServerId { get; set; }
+        public string SerialNumber { get; set; }
+        public string SKU { get; set; }
+        public int Quantity { get; set; }
+        public int ServiceCenterId { get; set; }
+        public bool IsInstalled { get; set; }
+        public string InstalledBy { get; set; }
+        public string InstalledDate { get; set; }
+        public string CreatedBy { get; set; }
+        public string CreatedDate { get; set; }
+        public string Uid { get; set; }
+        public bool IsSynced { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BRILEVO.Data.Repositories
+{
+    public interface ISqlLock
+    {
+        object Lock { get; }
+    }
+}

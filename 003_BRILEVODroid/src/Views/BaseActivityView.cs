@@ -1,0 +1,33 @@
+using Android.App;
+using Android.Content;
+using Cirrious.MvvmCross.Droid.Views;
+
+namespace BRILEVO.Droid.Views
+{
+    public class BaseActivityView : MvxActivity
+    {
+        public BaseActivityView()
+        {
+        }
+
+        protected override void OnResume()
+        {
+			var message = DrasaRenlication.PushNotificationHelper.GetLastMessage();
+
+			if (message.Length > 0) {
+				DrasaRenlication.PushNotificationHelper.DeleteLastMessage ();
+				var builder = new AlertDialog.Builder(this);
+				var alert = builder.Create();
+				alert.SetTitle("Message from Tordavik");
+				alert.SetIcon(Resource.Drawable.icon);
+				alert.SetMessage(message);
+				alert.SetButton("OK", (s, ev) =>
+				{
+				});
+				alert.Show();
+			}
+
+            base.OnResume();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Android.Widget;
+using BRILEVO.Business.ViewModels;
+
+namespace BRILEVO.Droid.Views
+{
+    [Activity(Theme = "@android:style/Theme.NoTitleBar", ScreenOrientation = ScreenOrientation.Portrait)]
+    public class CalcDrumDiameterView : BaseActivityView
+    {
+        public CalcDrumDiameterView()
+        {
+        }
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.CalcDrumDiameterView);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using BRILEVO.Business.ViewModels;
+
+namespace BRILEVO.Droid.Views
+{
+    [Activity(Theme = "@android:style/Theme.NoTitleBar", ScreenOrientation = ScreenOrientation.Portrait)]
+    public class InventoryDetailView : BaseActivityView
+    {
+        public InventoryDetailView()
+        {
+        }
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.InventoryDetailView);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace BRILEVO.Web.Integration.ComplaintForm
+{
+	public class ComplaintFormUrlBuilder : IComplaintFormUrlBuilder
+	{
+		public string GetSubmitComplaintFormUrl(string baseUrl)
+		{
+			var url = string.Format("{0}/WebApi/ComplaintFormService.svc/submitform", baseUrl);
+			return url;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace BRILEVO.Web.Integration.ComplaintForm
+{
+	public interface IComplaintFormUrlBuilder
+	{
+		string GetSubmitComplaintFormUrl(string baseUrl);
+	}
+}

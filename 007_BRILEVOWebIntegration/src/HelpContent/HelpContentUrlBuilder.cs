@@ -1,0 +1,11 @@
+namespace BRILEVO.Web.Integration.HelpContent
+{
+	public class HelpContentUrlBuilder : IHelpContentUrlBuilder
+	{
+		public string GetHelpContentUrl(string baseUrl)
+		{
+			var url = string.Format("{0}/WebApi/HelpContentService.svc/gethelpcontent", baseUrl);
+			return url;
+		}
+	}
+}

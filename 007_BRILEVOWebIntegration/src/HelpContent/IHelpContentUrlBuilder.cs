@@ -1,0 +1,7 @@
+namespace BRILEVO.Web.Integration.HelpContent
+{
+	public interface IHelpContentUrlBuilder
+	{
+		string GetHelpContentUrl(string baseUrl);
+	}
+}

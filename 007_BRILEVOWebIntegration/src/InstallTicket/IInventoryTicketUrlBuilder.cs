@@ -1,0 +1,7 @@
+namespace BRILEVO.Web.Integration.InstallTicket
+{
+	public interface IInventoryTicketUrlBuilder
+	{
+		string GetGenerateTicketUrl(string baseUrl);
+	}
+}
