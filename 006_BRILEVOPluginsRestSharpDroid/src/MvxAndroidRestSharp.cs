@@ -56,13 +56,13 @@ namespace BRILEVO.Plugins.RestSharp.Droid
         {
             switch (method)
             {
-                case HttpMethod.DELETE:
+                case HttpMethod.Delete:
                     return Method.DELETE;
-                case HttpMethod.GET:
+                case HttpMethod.Get:
                     return Method.GET;
-                case HttpMethod.POST:
+                case HttpMethod.Post:
                     return Method.POST;
-                case HttpMethod.PUT:
+                case HttpMethod.Put:
                     return Method.PUT;
                 default:
                     return Method.GET;

@@ -1,0 +1,9 @@
+namespace BRILEVO.Plugins.GoogleAnalytics
+{
+    public interface IMvxGoogleAnalytics
+    {
+        void Setup(string trackingId);
+
+        void SendView(string view);
+    }
+}
