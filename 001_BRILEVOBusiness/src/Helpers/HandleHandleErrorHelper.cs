@@ -3,6 +3,8 @@
  * the type's name and the exception message into one string and passes it to the string overload.
  */
 using System;
+using Cirrious.CrossCore;
+using Cirrious.CrossCore.Platform;
 
 namespace BRILEVO.Business.Helpers
 {
@@ -13,6 +15,7 @@ namespace BRILEVO.Business.Helpers
 
         public void LogError(string message)
         {
+            Mvx.Trace(MvxTraceLevel.Error, message);
         }
 
         public void LogError(Type type, Exception exception)

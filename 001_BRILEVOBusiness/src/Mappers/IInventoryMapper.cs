@@ -5,7 +5,6 @@ using BRILEVO.Business.ViewModels;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Web.Integration.Inventory;
 using BRILEVO.Web.Integration.InstallTicket;
-using BRILEVO.Business.Services.Impl;
 
 namespace BRILEVO.Business.Mappers
 {

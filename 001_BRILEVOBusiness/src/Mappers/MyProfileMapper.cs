@@ -16,7 +16,7 @@ namespace BRILEVO.Business.Mappers
                 LastName = model.LastName,
                 Email = model.Email,
                 Region = model.SelectedRegion,
-                Title = model.Title,
+                Title = model.JobTitle,
                 ZipCode = model.ZipCode,
                 ServiceCenterCode = model.ServiceCenterCode,
                 ServiceCenterId = model.ServiceCenterId

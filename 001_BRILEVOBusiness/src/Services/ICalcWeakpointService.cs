@@ -1,5 +1,4 @@
 using BRILEVO.Business.Models;
-using BRILEVO.Data.Constants;
 
 namespace BRILEVO.Business.Services
 {

@@ -2,7 +2,6 @@ using BRILEVO.Business.Helpers;
 using BRILEVO.Business.Models;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
-using BRILEVO.Web.Integration.WebSiteContent;
 
 namespace BRILEVO.Business.Services
 {

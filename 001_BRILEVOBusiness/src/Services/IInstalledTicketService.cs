@@ -3,7 +3,6 @@ using BRILEVO.Business.Models;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
 using BRILEVO.Web.Integration.InstallTicket;
-using BRILEVO.Plugins.Messenger;
 
 
 namespace BRILEVO.Business.Services

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
-using BRILEVO.Business.Constants;
 using BRILEVO.Business.Mappers;
 using BRILEVO.Business.Models;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
-using BRILEVO.Data.Helpers;
 using BRILEVO.Web.Integration.Inventory;
-using BRILEVO.Plugins.Messenger;
 
 namespace BRILEVO.Business.Services
 {

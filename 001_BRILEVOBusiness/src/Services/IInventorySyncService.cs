@@ -1,7 +1,6 @@
 using BRILEVO.Business.Mappers;
 using BRILEVO.Business.Models;
 using BRILEVO.Data.DomainClasses;
-using BRILEVO.Data.Helpers;
 using BRILEVO.Data.Repositories;
 
 namespace BRILEVO.Business.Services {

@@ -3,7 +3,6 @@ using BRILEVO.Business.Mappers;
 using BRILEVO.Business.Models;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
-using BRILEVO.Data.Helpers;
 using BRILEVO.Web.Integration.ProductSpecification;
 
 namespace BRILEVO.Business.Services

@@ -142,7 +142,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void HelpCommandHandler()
         {
-            ShowViewModel<HelpManualViewModel>(new { Type = HelpManualType.SinkerBarWeightCalculator });
+            ShowViewModel<HelpManualViewModel>(new { helpManualType = HelpManualType.SinkerBarWeightCalculator });
         }
 
         private void ClearResults()

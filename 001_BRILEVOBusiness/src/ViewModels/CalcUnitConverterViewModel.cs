@@ -159,7 +159,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void HelpCommandHandler()
         {
-            ShowViewModel<HelpManualViewModel>(new { Type = HelpManualType.UnitConverter });
+            ShowViewModel<HelpManualViewModel>(new { helpManualType = HelpManualType.UnitConverter });
         }
 
         private void UpdateUnits()

@@ -1,0 +1,9 @@
+namespace BRILEVO.Business.ViewModels.Components
+{
+    public class DropDownOption : CaptionedOption
+    {
+        public DropDownOption(string caption) : base(caption)
+        {
+        }
+    }
+}

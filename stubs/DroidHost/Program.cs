@@ -1,0 +1,22 @@
+using System;
+using System.IO;
+using Cirrious.CrossCore;
+using Cirrious.MvvmCross.ViewModels;
+
+namespace BRILEVO.DroidHost
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            var dataFolder = args.Length > 0 ? args[0] : "app-data";
+            Directory.CreateDirectory(dataFolder);
+
+            var setup = new Setup(dataFolder, Console.Out);
+            setup.Initialize();
+            Mvx.Resolve<IMvxAppStart>().Start();
+
+            new Shell(setup.Views, Console.In, Console.Out).Run();
+        }
+    }
+}
