@@ -16,7 +16,7 @@ namespace BRILEVO.DroidHost
             setup.Initialize();
             Mvx.Resolve<IMvxAppStart>().Start();
 
-            new Shell(setup.Views, Console.In, Console.Out).Run();
+            new Shell(setup.Views, setup.Network, Console.In, Console.Out).Run();
         }
     }
 }

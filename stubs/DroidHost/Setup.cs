@@ -4,6 +4,7 @@ using System.IO;
 using Acr.UserDialogs;
 using BRILEVO.Business;
 using BRILEVO.Plugins.GoogleAnalytics;
+using BRILEVO.Plugins.RestSharp;
 using Cirrious.CrossCore;
 using Cirrious.CrossCore.IoC;
 using Cirrious.CrossCore.Platform;
@@ -31,12 +32,16 @@ namespace BRILEVO.DroidHost
 
         public ViewStack Views { get; private set; }
 
+        public NetworkActivity Network { get; private set; }
+
         public void Initialize()
         {
             MvxSimpleIoCContainer.Initialize();
             Mvx.RegisterSingleton<IMvxPluginManager>(new MvxPluginManager("Droid"));
             InitializePlatformServices();
             Plugins.RestSharp.PluginLoader.Instance.EnsureLoaded();
+            Network = new NetworkActivity(Mvx.Resolve<IMvxRestSharp>());
+            Mvx.RegisterSingleton<IMvxRestSharp>(Network);
 
             Views = new ViewStack();
             Mvx.RegisterSingleton<IMvxViewDispatcher>(Views);

@@ -15,19 +15,24 @@ namespace BRILEVO.DroidHost
 {
     public class Shell
     {
+        private static readonly TimeSpan SettleTime = TimeSpan.FromSeconds(30);
+
         private readonly ViewStack _views;
+        private readonly NetworkActivity _network;
         private readonly TextReader _input;
         private readonly TextWriter _output;
 
-        public Shell(ViewStack views, TextReader input, TextWriter output)
+        public Shell(ViewStack views, NetworkActivity network, TextReader input, TextWriter output)
         {
             _views = views;
+            _network = network;
             _input = input;
             _output = output;
         }
 
         public void Run()
         {
+            _network.WaitUntilIdle(SettleTime);
             Print();
             string line;
             while ((line = _input.ReadLine()) != null && line.Trim() != "quit")
@@ -46,6 +51,7 @@ namespace BRILEVO.DroidHost
                     var error = ex is TargetInvocationException ? ex.InnerException : ex;
                     _output.WriteLine("! " + error.Message);
                 }
+                _network.WaitUntilIdle(SettleTime);
                 Print();
             }
         }
@@ -53,6 +59,10 @@ namespace BRILEVO.DroidHost
         private void Act(string verb, string[] arguments)
         {
             var viewModel = _views.Top;
+            if (viewModel == null && verb != "show")
+            {
+                throw new InvalidOperationException("no screen is open");
+            }
             switch (verb)
             {
                 case "set":

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
@@ -10,11 +11,21 @@ namespace BRILEVO.Tests.App
 {
     public class AppSession
     {
+        private static AppSession _previous;
+
         private readonly StringWriter _log = new StringWriter();
         private readonly Setup _setup;
 
         public AppSession()
         {
+            // Web calls are sent from the thread pool: one still queued by the session before would reach
+            // this session's web API.
+            if (_previous != null)
+            {
+                _previous.WaitForNetwork();
+            }
+            _previous = this;
+
             _setup = new Setup(TestDatabase.NewFolder(), TextWriter.Synchronized(_log));
             _setup.Initialize();
         }
@@ -27,6 +38,11 @@ namespace BRILEVO.Tests.App
         public void Start()
         {
             Mvx.Resolve<IMvxAppStart>().Start();
+        }
+
+        public void WaitForNetwork()
+        {
+            Assert.True(_setup.Network.WaitUntilIdle(TimeSpan.FromSeconds(20)));
         }
 
         public T Top<T>()
