@@ -13,16 +13,19 @@ namespace BRILEVO.Droid
         #region IMvxTrace implementation
         public void Trace (MvxTraceLevel level, string tag, Func<string> message)
         {
+            Trace(level, tag, message());
         }
         
         public void Trace (MvxTraceLevel level, string tag, string message)
         {
+            Debug.WriteLine(tag + ":" + level + ":" + message);
         }
 
         public void Trace(MvxTraceLevel level, string tag, string message, params object[] args)
         {
             try
             {
+                Trace(level, tag, string.Format(message, args));
             }
             catch (FormatException)
             {

@@ -46,6 +46,11 @@ namespace BRILEVO.Droid
             return new App();
         }
 
+        protected override IMvxTrace CreateDebugTrace()
+        {
+            return new DebugTrace();
+        }
+
         protected override void InitializePlatformServices()
         {
             base.InitializePlatformServices();

@@ -13,56 +13,56 @@ namespace BRILEVO.Droid.DroidServices
     {
       switch (selectedRegion)
       {
-          case RegionOption.AllStates:
-              image.SetImageResource(Resource.Drawable.us_flag);
+          case RegionOption.None:
+              image.SetImageResource(Resource.Drawable.map_default);
               break;
-          case RegionOption.Colorado:
-              image.SetImageResource(Resource.Drawable.co_flag);
+          case RegionOption.RockiesCanada:
+              image.SetImageResource(Resource.Drawable.map_rockies_canada);
               break;
-          case RegionOption.Kansas:
-              image.SetImageResource(Resource.Drawable.ks_flag);
+          case RegionOption.Northeast:
+              image.SetImageResource(Resource.Drawable.map_northeast);
               break;
-          case RegionOption.Nebraska:
-              image.SetImageResource(Resource.Drawable.ne_flag);
+          case RegionOption.MidContinent:
+              image.SetImageResource(Resource.Drawable.map_midcontinent);
               break;
-          case RegionOption.Oklahoma:
-              image.SetImageResource(Resource.Drawable.ok_flag);
+          case RegionOption.Southeast:
+              image.SetImageResource(Resource.Drawable.map_southeast);
               break;
-          case RegionOption.SouthDakota:
-              image.SetImageResource(Resource.Drawable.sd_flag);
+          case RegionOption.West:
+              image.SetImageResource(Resource.Drawable.map_west);
               break;
-          case RegionOption.Texas:
-              image.SetImageResource(Resource.Drawable.txpanhandle_flag);
+          case RegionOption.Southwest:
+              image.SetImageResource(Resource.Drawable.map_southwest);
               break;
-          case RegionOption.IllinoisCitiesCharterTownships:
-              image.SetImageResource(Resource.Drawable.il_flag);
+          case RegionOption.Africa:
+              image.SetImageResource(Resource.Drawable.map_africa);
               break;
-          case RegionOption.Wyoming:
-              image.SetImageResource(Resource.Drawable.wy_flag);
+          case RegionOption.Australia:
+              image.SetImageResource(Resource.Drawable.map_australia);
               break;
-          case RegionOption.Arkansas:
-              image.SetImageResource(Resource.Drawable.ar_flag);
+          case RegionOption.CentralAmerica:
+              image.SetImageResource(Resource.Drawable.map_mexico_central_america);
               break;
-          case RegionOption.Iowa:
-              image.SetImageResource(Resource.Drawable.ia_flag);
+          case RegionOption.China:
+              image.SetImageResource(Resource.Drawable.map_china);
               break;
-          case RegionOption.Minnesota:
-              image.SetImageResource(Resource.Drawable.mn_flag);
+          case RegionOption.EasternEurope:
+              image.SetImageResource(Resource.Drawable.map_eastern_europe);
               break;
-          case RegionOption.Missouri:
-              image.SetImageResource(Resource.Drawable.mo_flag);
+          case RegionOption.FormerSovietUnion:
+              image.SetImageResource(Resource.Drawable.map_former_soviet_union);
               break;
-          case RegionOption.NorthDakota:
-              image.SetImageResource(Resource.Drawable.nd_flag);
+          case RegionOption.MiddleEast:
+              image.SetImageResource(Resource.Drawable.map_middle_east);
               break;
-          case RegionOption.Texas3:
-              image.SetImageResource(Resource.Drawable.txalldistricts_flag);
+          case RegionOption.PacificRim:
+              image.SetImageResource(Resource.Drawable.map_pacific_rim);
               break;
-          case RegionOption.Wisconsin:
-              image.SetImageResource(Resource.Drawable.wi_flag);
+          case RegionOption.SouthAmerica:
+              image.SetImageResource(Resource.Drawable.map_south_america);
               break;
-          case RegionOption.DLR:
-              image.SetImageResource(Resource.Drawable.may_dlr);
+          case RegionOption.WesternEurope:
+              image.SetImageResource(Resource.Drawable.map_western_europe);
               break;
       }
     }

@@ -52,5 +52,23 @@ namespace GoogleAnalyticsV2
 			get { return typeof (CampaignTrackingService); }
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.analytics.tracking.android']/class[@name='CampaignTrackingService']/method[@name='onHandleIntent' and count(parameter)=1 and parameter[1][@type='android.content.Intent']]"
+		[Register ("onHandleIntent", "(Landroid/content/Intent;)V", "")]
+		protected override unsafe void OnHandleIntent (global::Android.Content.Intent p0)
+		{
+			if (id_onHandleIntent_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onHandleIntent_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onHandleIntent", "(Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onHandleIntent_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onHandleIntent", "(Landroid/content/Intent;)V"), __args);
+			} finally {
+			}
+		}
+
 	}
 }

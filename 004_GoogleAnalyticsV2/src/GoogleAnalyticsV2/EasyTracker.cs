@@ -76,6 +76,24 @@ public partial class EasyTracker : global::Java.Lang.Object {
 		__this.ActivityStart (p0);
 	}
 
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.analytics.tracking.android']/class[@name='EasyTracker']/method[@name='activityStart' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+	[Register ("activityStart", "(Landroid/app/Activity;)V", "GetActivityStart_Landroid_app_Activity_Handler")]
+	public virtual unsafe void ActivityStart (global::Android.App.Activity p0)
+	{
+		if (id_activityStart_Landroid_app_Activity_ == IntPtr.Zero)
+			id_activityStart_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "activityStart", "(Landroid/app/Activity;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_activityStart_Landroid_app_Activity_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "activityStart", "(Landroid/app/Activity;)V"), __args);
+		} finally {
+		}
+	}
+
 #pragma warning disable 0169
 	static Delegate cb_activityStop_Landroid_app_Activity_;
 #pragma warning restore 0169
@@ -95,6 +113,24 @@ public partial class EasyTracker : global::Java.Lang.Object {
 		global::GoogleAnalyticsV2.EasyTracker __this = global::Java.Lang.Object.GetObject<global::GoogleAnalyticsV2.EasyTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		global::Android.App.Activity p0 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
 		__this.ActivityStop (p0);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.analytics.tracking.android']/class[@name='EasyTracker']/method[@name='activityStop' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+	[Register ("activityStop", "(Landroid/app/Activity;)V", "GetActivityStop_Landroid_app_Activity_Handler")]
+	public virtual unsafe void ActivityStop (global::Android.App.Activity p0)
+	{
+		if (id_activityStop_Landroid_app_Activity_ == IntPtr.Zero)
+			id_activityStop_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "activityStop", "(Landroid/app/Activity;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_activityStop_Landroid_app_Activity_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "activityStop", "(Landroid/app/Activity;)V"), __args);
+		} finally {
+		}
 	}
 
 #pragma warning disable 0169
@@ -152,6 +188,24 @@ public partial class EasyTracker : global::Java.Lang.Object {
 		global::GoogleAnalyticsV2.EasyTracker __this = global::Java.Lang.Object.GetObject<global::GoogleAnalyticsV2.EasyTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 		__this.SetContext (p0);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.analytics.tracking.android']/class[@name='EasyTracker']/method[@name='setContext' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+	[Register ("setContext", "(Landroid/content/Context;)V", "GetSetContext_Landroid_content_Context_Handler")]
+	public virtual unsafe void SetContext (global::Android.Content.Context p0)
+	{
+		if (id_setContext_Landroid_content_Context_ == IntPtr.Zero)
+			id_setContext_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setContext", "(Landroid/content/Context;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setContext_Landroid_content_Context_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContext", "(Landroid/content/Context;)V"), __args);
+		} finally {
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.analytics.tracking.android']/class[@name='EasyTracker$NoopTracker']"

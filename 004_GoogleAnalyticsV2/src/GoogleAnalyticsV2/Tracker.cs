@@ -336,6 +336,23 @@ namespace GoogleAnalyticsV2
 				} finally {
 				}
 			}
+			[Register ("setAppId", "(Ljava/lang/String;)V", "GetSetAppId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAppId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAppId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -395,6 +412,23 @@ namespace GoogleAnalyticsV2
 				} finally {
 				}
 			}
+			[Register ("setAppInstallerId", "(Ljava/lang/String;)V", "GetSetAppInstallerId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAppInstallerId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAppInstallerId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppInstallerId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppInstallerId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppInstallerId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate GetGetExceptionParserHandler ()
@@ -448,6 +482,21 @@ namespace GoogleAnalyticsV2
 						return global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.IExceptionParser> (JNIEnv.CallObjectMethod  (Handle, id_getExceptionParser), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.IExceptionParser> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExceptionParser", "()Lcom/google/analytics/tracking/android/ExceptionParser;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setExceptionParser", "(Lcom/google/analytics/tracking/android/ExceptionParser;)V", "GetSetExceptionParser_Lcom_google_analytics_tracking_android_ExceptionParser_Handler")]
+			set {
+				if (id_setExceptionParser_Lcom_google_analytics_tracking_android_ExceptionParser_ == IntPtr.Zero)
+					id_setExceptionParser_Lcom_google_analytics_tracking_android_ExceptionParser_ = JNIEnv.GetMethodID (class_ref, "setExceptionParser", "(Lcom/google/analytics/tracking/android/ExceptionParser;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setExceptionParser_Lcom_google_analytics_tracking_android_ExceptionParser_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExceptionParser", "(Lcom/google/analytics/tracking/android/ExceptionParser;)V"), __args);
 				} finally {
 				}
 			}
@@ -554,6 +603,21 @@ namespace GoogleAnalyticsV2
 				} finally {
 				}
 			}
+			[Register ("setSampleRate", "(D)V", "GetSetSampleRate_DHandler")]
+			set {
+				if (id_setSampleRate_D == IntPtr.Zero)
+					id_setSampleRate_D = JNIEnv.GetMethodID (class_ref, "setSampleRate", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSampleRate_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSampleRate", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -650,6 +714,21 @@ namespace GoogleAnalyticsV2
 				} finally {
 				}
 			}
+			[Register ("setUseSecure", "(Z)V", "GetSetUseSecure_ZHandler")]
+			set {
+				if (id_setUseSecure_Z == IntPtr.Zero)
+					id_setUseSecure_Z = JNIEnv.GetMethodID (class_ref, "setUseSecure", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setUseSecure_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUseSecure", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -723,6 +802,32 @@ namespace GoogleAnalyticsV2
 			return __ret;
 		}
 
+		[Register ("constructEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)Ljava/util/Map;", "GetConstructEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> ConstructEvent (string p0, string p1, string p2, global::Java.Lang.Long p3)
+		{
+			if (id_constructEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_ == IntPtr.Zero)
+				id_constructEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "constructEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)Ljava/util/Map;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_constructEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "constructEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)Ljava/util/Map;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		/// <summary>
 		/// Delegate shape Func&lt;IntPtr, IntPtr, IntPtr, bool, IntPtr&gt;: env, this, the string
 		/// handle, the boolean by value, and the returned map handle.
@@ -746,6 +851,26 @@ namespace GoogleAnalyticsV2
 			return __ret;
 		}
 
+		[Register ("constructException", "(Ljava/lang/String;Z)Ljava/util/Map;", "GetConstructException_Ljava_lang_String_ZHandler")]
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> ConstructException (string p0, bool p1)
+		{
+			if (id_constructException_Ljava_lang_String_Z == IntPtr.Zero)
+				id_constructException_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "constructException", "(Ljava/lang/String;Z)Ljava/util/Map;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_constructException_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "constructException", "(Ljava/lang/String;Z)Ljava/util/Map;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetConstructRawException_Ljava_lang_String_Ljava_lang_Throwable_ZHandler ()
 		{
 			if (cb_constructRawException_Ljava_lang_String_Ljava_lang_Throwable_Z == null)
@@ -764,6 +889,27 @@ namespace GoogleAnalyticsV2
 			Java.Lang.Throwable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JavaDictionary<global::System.String, global::System.String>.ToLocalJniHandle (  __this.ConstructRawException (p0, p1, p2));
 			return __ret;
+		}
+
+		[Register ("constructRawException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)Ljava/util/Map;", "GetConstructRawException_Ljava_lang_String_Ljava_lang_Throwable_ZHandler")]
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> ConstructRawException (string p0, global::Java.Lang.Throwable p1, bool p2)
+		{
+			if (id_constructRawException_Ljava_lang_String_Ljava_lang_Throwable_Z == IntPtr.Zero)
+				id_constructRawException_Ljava_lang_String_Ljava_lang_Throwable_Z = JNIEnv.GetMethodID (class_ref, "constructRawException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)Ljava/util/Map;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_constructRawException_Ljava_lang_String_Ljava_lang_Throwable_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "constructRawException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)Ljava/util/Map;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetConstructSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -785,6 +931,31 @@ namespace GoogleAnalyticsV2
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JavaDictionary<global::System.String, global::System.String>.ToLocalJniHandle (  __this.ConstructSocial (p0, p1, p2));
 			return __ret;
+		}
+
+		[Register ("constructSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/util/Map;", "GetConstructSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> ConstructSocial (string p0, string p1, string p2)
+		{
+			if (id_constructSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_constructSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "constructSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/util/Map;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_constructSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "constructSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/util/Map;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetConstructTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Handler ()
@@ -809,6 +980,32 @@ namespace GoogleAnalyticsV2
 			return __ret;
 		}
 
+		[Register ("constructTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)Ljava/util/Map;", "GetConstructTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> ConstructTiming (string p0, long p1, string p2, string p3)
+		{
+			if (id_constructTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_constructTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "constructTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)Ljava/util/Map;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_constructTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "constructTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)Ljava/util/Map;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
 		static Delegate GetConstructTransaction_Lcom_google_analytics_tracking_android_Transaction_Handler ()
 		{
 			if (cb_constructTransaction_Lcom_google_analytics_tracking_android_Transaction_ == null)
@@ -826,6 +1023,23 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Transaction p0 = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Transaction> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JavaDictionary<global::System.String, global::System.String>.ToLocalJniHandle (  __this.ConstructTransaction (p0));
 			return __ret;
+		}
+
+		[Register ("constructTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)Ljava/util/Map;", "GetConstructTransaction_Lcom_google_analytics_tracking_android_Transaction_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> ConstructTransaction (global::GoogleAnalyticsV2.Transaction p0)
+		{
+			if (id_constructTransaction_Lcom_google_analytics_tracking_android_Transaction_ == IntPtr.Zero)
+				id_constructTransaction_Lcom_google_analytics_tracking_android_Transaction_ = JNIEnv.GetMethodID (class_ref, "constructTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)Ljava/util/Map;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_constructTransaction_Lcom_google_analytics_tracking_android_Transaction_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "constructTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)Ljava/util/Map;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		static Delegate GetGet_Ljava_lang_String_Handler ()
@@ -847,6 +1061,25 @@ namespace GoogleAnalyticsV2
 			return __ret;
 		}
 
+		[Register ("get", "(Ljava/lang/String;)Ljava/lang/String;", "GetGet_Ljava_lang_String_Handler")]
+		public virtual unsafe string Get (string p0)
+		{
+			if (id_get_Ljava_lang_String_ == IntPtr.Zero)
+				id_get_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_get_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetSend_Ljava_lang_String_Ljava_util_Map_Handler ()
 		{
 			if (cb_send_Ljava_lang_String_Ljava_util_Map_ == null)
@@ -865,6 +1098,28 @@ namespace GoogleAnalyticsV2
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, string> p1 = JavaDictionary<global::System.String, global::System.String>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Send (p0, p1);
+		}
+
+		[Register ("send", "(Ljava/lang/String;Ljava/util/Map;)V", "GetSend_Ljava_lang_String_Ljava_util_Map_Handler")]
+		public virtual unsafe void Send (string p0, global::System.Collections.Generic.IDictionary<string, string> p1)
+		{
+			if (id_send_Ljava_lang_String_Ljava_util_Map_ == IntPtr.Zero)
+				id_send_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "send", "(Ljava/lang/String;Ljava/util/Map;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_send_Ljava_lang_String_Ljava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "send", "(Ljava/lang/String;Ljava/util/Map;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetSendEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_Handler ()
@@ -888,6 +1143,32 @@ namespace GoogleAnalyticsV2
 			__this.SendEvent (p0, p1, p2, p3);
 		}
 
+		[Register ("sendEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)V", "GetSendEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_Handler")]
+		public virtual unsafe void SendEvent (string p0, string p1, string p2, global::Java.Lang.Long p3)
+		{
+			if (id_sendEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_ == IntPtr.Zero)
+				id_sendEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "sendEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate GetSendException_Ljava_lang_String_ZHandler ()
 		{
 			if (cb_sendException_Ljava_lang_String_Z == null)
@@ -903,6 +1184,26 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SendException (p0, p1);
+		}
+
+		[Register ("sendException", "(Ljava/lang/String;Z)V", "GetSendException_Ljava_lang_String_ZHandler")]
+		public virtual unsafe void SendException (string p0, bool p1)
+		{
+			if (id_sendException_Ljava_lang_String_Z == IntPtr.Zero)
+				id_sendException_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "sendException", "(Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendException_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendException", "(Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetSendException_Ljava_lang_String_Ljava_lang_Throwable_ZHandler ()
@@ -925,6 +1226,27 @@ namespace GoogleAnalyticsV2
 			__this.SendException (p0, p1, p2);
 		}
 
+		[Register ("sendException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)V", "GetSendException_Ljava_lang_String_Ljava_lang_Throwable_ZHandler")]
+		public virtual unsafe void SendException (string p0, global::Java.Lang.Throwable p1, bool p2)
+		{
+			if (id_sendException_Ljava_lang_String_Ljava_lang_Throwable_Z == IntPtr.Zero)
+				id_sendException_Ljava_lang_String_Ljava_lang_Throwable_Z = JNIEnv.GetMethodID (class_ref, "sendException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendException_Ljava_lang_String_Ljava_lang_Throwable_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetSendSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_sendSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -942,6 +1264,31 @@ namespace GoogleAnalyticsV2
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.SendSocial (p0, p1, p2);
+		}
+
+		[Register ("sendSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetSendSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SendSocial (string p0, string p1, string p2)
+		{
+			if (id_sendSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_sendSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sendSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetSendTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Handler ()
@@ -964,6 +1311,32 @@ namespace GoogleAnalyticsV2
 			__this.SendTiming (p0, p1, p2, p3);
 		}
 
+		[Register ("sendTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)V", "GetSendTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SendTiming (string p0, long p1, string p2, string p3)
+		{
+			if (id_sendTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_sendTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sendTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
 		static Delegate GetSendTransaction_Lcom_google_analytics_tracking_android_Transaction_Handler ()
 		{
 			if (cb_sendTransaction_Lcom_google_analytics_tracking_android_Transaction_ == null)
@@ -980,6 +1353,23 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			GoogleAnalyticsV2.Transaction p0 = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Transaction> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SendTransaction (p0);
+		}
+
+		[Register ("sendTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)V", "GetSendTransaction_Lcom_google_analytics_tracking_android_Transaction_Handler")]
+		public virtual unsafe void SendTransaction (global::GoogleAnalyticsV2.Transaction p0)
+		{
+			if (id_sendTransaction_Lcom_google_analytics_tracking_android_Transaction_ == IntPtr.Zero)
+				id_sendTransaction_Lcom_google_analytics_tracking_android_Transaction_ = JNIEnv.GetMethodID (class_ref, "sendTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendTransaction_Lcom_google_analytics_tracking_android_Transaction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSendViewHandler ()
@@ -1038,6 +1428,25 @@ namespace GoogleAnalyticsV2
 			__this.SendView (p0);
 		}
 
+		[Register ("sendView", "(Ljava/lang/String;)V", "GetSendView_Ljava_lang_String_Handler")]
+		public virtual unsafe void SendView (string p0)
+		{
+			if (id_sendView_Ljava_lang_String_ == IntPtr.Zero)
+				id_sendView_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sendView", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendView_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendView", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetSet_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_set_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -1056,6 +1465,28 @@ namespace GoogleAnalyticsV2
 			__this.Set (p0, p1);
 		}
 
+		[Register ("set", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSet_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void Set (string p0, string p1)
+		{
+			if (id_set_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_set_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_set_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate GetSetAnonymizeIp_ZHandler ()
 		{
 			if (cb_setAnonymizeIp_Z == null)
@@ -1071,6 +1502,23 @@ namespace GoogleAnalyticsV2
 		{
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetAnonymizeIp (p0);
+		}
+
+		[Register ("setAnonymizeIp", "(Z)V", "GetSetAnonymizeIp_ZHandler")]
+		public virtual unsafe void SetAnonymizeIp (bool p0)
+		{
+			if (id_setAnonymizeIp_Z == IntPtr.Zero)
+				id_setAnonymizeIp_Z = JNIEnv.GetMethodID (class_ref, "setAnonymizeIp", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAnonymizeIp_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnonymizeIp", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetAppName_Ljava_lang_String_Handler ()
@@ -1091,6 +1539,25 @@ namespace GoogleAnalyticsV2
 			__this.SetAppName (p0);
 		}
 
+		[Register ("setAppName", "(Ljava/lang/String;)V", "GetSetAppName_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetAppName (string p0)
+		{
+			if (id_setAppName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setAppName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppName", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAppName_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppName", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetSetAppScreen_Ljava_lang_String_Handler ()
 		{
 			if (cb_setAppScreen_Ljava_lang_String_ == null)
@@ -1106,6 +1573,25 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetAppScreen (p0);
+		}
+
+		[Register ("setAppScreen", "(Ljava/lang/String;)V", "GetSetAppScreen_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetAppScreen (string p0)
+		{
+			if (id_setAppScreen_Ljava_lang_String_ == IntPtr.Zero)
+				id_setAppScreen_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppScreen", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAppScreen_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppScreen", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetSetAppVersion_Ljava_lang_String_Handler ()
@@ -1125,6 +1611,25 @@ namespace GoogleAnalyticsV2
 			__this.SetAppVersion (p0);
 		}
 
+		[Register ("setAppVersion", "(Ljava/lang/String;)V", "GetSetAppVersion_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetAppVersion (string p0)
+		{
+			if (id_setAppVersion_Ljava_lang_String_ == IntPtr.Zero)
+				id_setAppVersion_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppVersion", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAppVersion_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppVersion", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetSetCampaign_Ljava_lang_String_Handler ()
 		{
 			if (cb_setCampaign_Ljava_lang_String_ == null)
@@ -1140,6 +1645,25 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetCampaign (p0);
+		}
+
+		[Register ("setCampaign", "(Ljava/lang/String;)V", "GetSetCampaign_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetCampaign (string p0)
+		{
+			if (id_setCampaign_Ljava_lang_String_ == IntPtr.Zero)
+				id_setCampaign_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCampaign", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCampaign_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCampaign", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetSetCustomDimension_ILjava_lang_String_Handler ()
@@ -1158,6 +1682,26 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetCustomDimension (p0, p1);
+		}
+
+		[Register ("setCustomDimension", "(ILjava/lang/String;)V", "GetSetCustomDimension_ILjava_lang_String_Handler")]
+		public virtual unsafe void SetCustomDimension (int p0, string p1)
+		{
+			if (id_setCustomDimension_ILjava_lang_String_ == IntPtr.Zero)
+				id_setCustomDimension_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCustomDimension", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCustomDimension_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomDimension", "(ILjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetSetCustomDimensionsAndMetrics_Ljava_util_Map_Ljava_util_Map_Handler ()
@@ -1180,6 +1724,28 @@ namespace GoogleAnalyticsV2
 			__this.SetCustomDimensionsAndMetrics (p0, p1);
 		}
 
+		[Register ("setCustomDimensionsAndMetrics", "(Ljava/util/Map;Ljava/util/Map;)V", "GetSetCustomDimensionsAndMetrics_Ljava_util_Map_Ljava_util_Map_Handler")]
+		public virtual unsafe void SetCustomDimensionsAndMetrics (global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, string> p0, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, global::Java.Lang.Long> p1)
+		{
+			if (id_setCustomDimensionsAndMetrics_Ljava_util_Map_Ljava_util_Map_ == IntPtr.Zero)
+				id_setCustomDimensionsAndMetrics_Ljava_util_Map_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setCustomDimensionsAndMetrics", "(Ljava/util/Map;Ljava/util/Map;)V");
+			IntPtr native_p0 = JavaDictionary<global::Java.Lang.Integer, string>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JavaDictionary<global::Java.Lang.Integer, global::Java.Lang.Long>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCustomDimensionsAndMetrics_Ljava_util_Map_Ljava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomDimensionsAndMetrics", "(Ljava/util/Map;Ljava/util/Map;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate GetSetCustomMetric_ILjava_lang_Long_Handler ()
 		{
 			if (cb_setCustomMetric_ILjava_lang_Long_ == null)
@@ -1196,6 +1762,24 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Long p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetCustomMetric (p0, p1);
+		}
+
+		[Register ("setCustomMetric", "(ILjava/lang/Long;)V", "GetSetCustomMetric_ILjava_lang_Long_Handler")]
+		public virtual unsafe void SetCustomMetric (int p0, global::Java.Lang.Long p1)
+		{
+			if (id_setCustomMetric_ILjava_lang_Long_ == IntPtr.Zero)
+				id_setCustomMetric_ILjava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setCustomMetric", "(ILjava/lang/Long;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCustomMetric_ILjava_lang_Long_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomMetric", "(ILjava/lang/Long;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetReferrer_Ljava_lang_String_Handler ()
@@ -1215,6 +1799,25 @@ namespace GoogleAnalyticsV2
 			__this.SetReferrer (p0);
 		}
 
+		[Register ("setReferrer", "(Ljava/lang/String;)V", "GetSetReferrer_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetReferrer (string p0)
+		{
+			if (id_setReferrer_Ljava_lang_String_ == IntPtr.Zero)
+				id_setReferrer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setReferrer", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setReferrer_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferrer", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetSetStartSession_ZHandler ()
 		{
 			if (cb_setStartSession_Z == null)
@@ -1231,6 +1834,23 @@ namespace GoogleAnalyticsV2
 			__this.SetStartSession (p0);
 		}
 
+		[Register ("setStartSession", "(Z)V", "GetSetStartSession_ZHandler")]
+		public virtual unsafe void SetStartSession (bool p0)
+		{
+			if (id_setStartSession_Z == IntPtr.Zero)
+				id_setStartSession_Z = JNIEnv.GetMethodID (class_ref, "setStartSession", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setStartSession_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStartSession", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetThrottlingEnabled_ZHandler ()
 		{
 			if (cb_setThrottlingEnabled_Z == null)
@@ -1245,6 +1865,23 @@ namespace GoogleAnalyticsV2
 		{
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetThrottlingEnabled (p0);
+		}
+
+		[Register ("setThrottlingEnabled", "(Z)V", "GetSetThrottlingEnabled_ZHandler")]
+		public virtual unsafe void SetThrottlingEnabled (bool p0)
+		{
+			if (id_setThrottlingEnabled_Z == IntPtr.Zero)
+				id_setThrottlingEnabled_Z = JNIEnv.GetMethodID (class_ref, "setThrottlingEnabled", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setThrottlingEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThrottlingEnabled", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetTrackEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_Handler ()
@@ -1268,6 +1905,32 @@ namespace GoogleAnalyticsV2
 			__this.TrackEvent (p0, p1, p2, p3);
 		}
 
+		[Register ("trackEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)V", "GetTrackEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_Handler"), global::System.ObsoleteAttribute(@"deprecated")]
+		public virtual unsafe void TrackEvent (string p0, string p1, string p2, global::Java.Lang.Long p3)
+		{
+			if (id_trackEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_ == IntPtr.Zero)
+				id_trackEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "trackEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_trackEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Long_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Long;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate GetTrackException_Ljava_lang_String_ZHandler ()
 		{
 			if (cb_trackException_Ljava_lang_String_Z == null)
@@ -1283,6 +1946,26 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.TrackException (p0, p1);
+		}
+
+		[Register ("trackException", "(Ljava/lang/String;Z)V", "GetTrackException_Ljava_lang_String_ZHandler"), global::System.ObsoleteAttribute(@"deprecated")]
+		public virtual unsafe void TrackException (string p0, bool p1)
+		{
+			if (id_trackException_Ljava_lang_String_Z == IntPtr.Zero)
+				id_trackException_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "trackException", "(Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_trackException_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackException", "(Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetTrackException_Ljava_lang_String_Ljava_lang_Throwable_ZHandler ()
@@ -1304,6 +1987,27 @@ namespace GoogleAnalyticsV2
 			__this.TrackException (p0, p1, p2);
 		}
 
+		[Register ("trackException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)V", "GetTrackException_Ljava_lang_String_Ljava_lang_Throwable_ZHandler"), global::System.ObsoleteAttribute(@"deprecated")]
+		public virtual unsafe void TrackException (string p0, global::Java.Lang.Throwable p1, bool p2)
+		{
+			if (id_trackException_Ljava_lang_String_Ljava_lang_Throwable_Z == IntPtr.Zero)
+				id_trackException_Ljava_lang_String_Ljava_lang_Throwable_Z = JNIEnv.GetMethodID (class_ref, "trackException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_trackException_Ljava_lang_String_Ljava_lang_Throwable_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackException", "(Ljava/lang/String;Ljava/lang/Throwable;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetTrackSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_trackSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -1321,6 +2025,31 @@ namespace GoogleAnalyticsV2
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.TrackSocial (p0, p1, p2);
+		}
+
+		[Register ("trackSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetTrackSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler"), global::System.ObsoleteAttribute(@"deprecated")]
+		public virtual unsafe void TrackSocial (string p0, string p1, string p2)
+		{
+			if (id_trackSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_trackSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "trackSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_trackSocial_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackSocial", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetTrackTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Handler ()
@@ -1343,6 +2072,32 @@ namespace GoogleAnalyticsV2
 			__this.TrackTiming (p0, p1, p2, p3);
 		}
 
+		[Register ("trackTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)V", "GetTrackTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Handler"), global::System.ObsoleteAttribute(@"deprecated")]
+		public virtual unsafe void TrackTiming (string p0, long p1, string p2, string p3)
+		{
+			if (id_trackTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_trackTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "trackTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_trackTiming_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackTiming", "(Ljava/lang/String;JLjava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
 		static Delegate GetTrackTransaction_Lcom_google_analytics_tracking_android_Transaction_Handler ()
 		{
 			if (cb_trackTransaction_Lcom_google_analytics_tracking_android_Transaction_ == null)
@@ -1359,6 +2114,23 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			GoogleAnalyticsV2.Transaction p0 = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Transaction> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.TrackTransaction (p0);
+		}
+
+		[Register ("trackTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)V", "GetTrackTransaction_Lcom_google_analytics_tracking_android_Transaction_Handler"), global::System.ObsoleteAttribute(@"deprecated")]
+		public virtual unsafe void TrackTransaction (global::GoogleAnalyticsV2.Transaction p0)
+		{
+			if (id_trackTransaction_Lcom_google_analytics_tracking_android_Transaction_ == IntPtr.Zero)
+				id_trackTransaction_Lcom_google_analytics_tracking_android_Transaction_ = JNIEnv.GetMethodID (class_ref, "trackTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_trackTransaction_Lcom_google_analytics_tracking_android_Transaction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackTransaction", "(Lcom/google/analytics/tracking/android/Transaction;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetTrackViewHandler ()
@@ -1415,6 +2187,25 @@ namespace GoogleAnalyticsV2
 			GoogleAnalyticsV2.Tracker __this = global::Java.Lang.Object.GetObject<GoogleAnalyticsV2.Tracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.TrackView (p0);
+		}
+
+		[Register ("trackView", "(Ljava/lang/String;)V", "GetTrackView_Ljava_lang_String_Handler"), global::System.ObsoleteAttribute(@"deprecated")]
+		public virtual unsafe void TrackView (string p0)
+		{
+			if (id_trackView_Ljava_lang_String_ == IntPtr.Zero)
+				id_trackView_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "trackView", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_trackView_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackView", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		
 		[global::Android.Runtime.RegisterAttribute ("com/google/analytics/tracking/android/Tracker$SimpleModel", DoNotGenerateAcw=true)]
@@ -1582,6 +2373,25 @@ namespace GoogleAnalyticsV2
 				return __ret;
 			}
 
+			[Register ("get", "(Ljava/lang/String;)Ljava/lang/String;", "GetGet_Ljava_lang_String_Handler")]
+			public virtual unsafe string Get (string p0)
+			{
+				if (id_get_Ljava_lang_String_ == IntPtr.Zero)
+					id_get_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/String;)Ljava/lang/String;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_get_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			static Delegate GetSet_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_set_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -1599,6 +2409,28 @@ namespace GoogleAnalyticsV2
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.Set (p0, p1);
+			}
+
+			[Register ("set", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSet_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Set (string p0, string p1)
+			{
+				if (id_set_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_set_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (native_p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_set_Ljava_lang_String_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
 			}
 
 			static Delegate GetSetAll_Ljava_util_Map_Ljava_lang_Boolean_Handler ()
@@ -1620,6 +2452,26 @@ namespace GoogleAnalyticsV2
 				__this.SetAll (p0, p1);
 			}
 
+			[Register ("setAll", "(Ljava/util/Map;Ljava/lang/Boolean;)V", "GetSetAll_Ljava_util_Map_Ljava_lang_Boolean_Handler")]
+			public virtual unsafe void SetAll (global::System.Collections.Generic.IDictionary<string, string> p0, global::Java.Lang.Boolean p1)
+			{
+				if (id_setAll_Ljava_util_Map_Ljava_lang_Boolean_ == IntPtr.Zero)
+					id_setAll_Ljava_util_Map_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setAll", "(Ljava/util/Map;Ljava/lang/Boolean;)V");
+				IntPtr native_p0 = JavaDictionary<string, string>.ToLocalJniHandle (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAll_Ljava_util_Map_Ljava_lang_Boolean_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAll", "(Ljava/util/Map;Ljava/lang/Boolean;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			static Delegate GetSetForNextHit_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_setForNextHit_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -1637,6 +2489,28 @@ namespace GoogleAnalyticsV2
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.SetForNextHit (p0, p1);
+			}
+
+			[Register ("setForNextHit", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetForNextHit_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void SetForNextHit (string p0, string p1)
+			{
+				if (id_setForNextHit_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_setForNextHit_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setForNextHit", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (native_p1);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setForNextHit_Ljava_lang_String_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForNextHit", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
 			}
 		}
 	}
