@@ -18,11 +18,6 @@ namespace BRILEVO.DroidHost
             get { return _views.LastOrDefault(); }
         }
 
-        public IReadOnlyList<IMvxViewModel> Views
-        {
-            get { return _views; }
-        }
-
         public bool ShowViewModel(MvxViewModelRequest request)
         {
             _requests.Enqueue(request);
