@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BRILEVO.Business.Helpers;
+using BRILEVO.Business.Messages;
 using BRILEVO.Business.Models;
 using BRILEVO.Business.Settings;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
 using BRILEVO.Web.Integration.Inventory;
+using Cirrious.MvvmCross.Plugins.Messenger;
 
 namespace BRILEVO.Business.Services
 {
@@ -19,6 +21,7 @@ namespace BRILEVO.Business.Services
         private readonly IInventoryRepository _inventoryRepository;
         private readonly IInventorySyncService _inventorySyncService;
         private readonly IHandleErrorHelper _handleErrorHelper;
+        private readonly IMvxMessenger _messenger;
 
         public InventoryService(
             IUserRepository userRepository,
@@ -27,7 +30,8 @@ namespace BRILEVO.Business.Services
             IProductSkuRepository productSkuRepository,
             IInventoryRepository inventoryRepository,
             IInventorySyncService inventorySyncService,
-            IHandleErrorHelper handleErrorHelper)
+            IHandleErrorHelper handleErrorHelper,
+            IMvxMessenger messenger)
         {
             _userRepository = userRepository;
             _inventoryProxy = inventoryProxy;
@@ -36,6 +40,7 @@ namespace BRILEVO.Business.Services
             _inventoryRepository = inventoryRepository;
             _inventorySyncService = inventorySyncService;
             _handleErrorHelper = handleErrorHelper;
+            _messenger = messenger;
         }
 
         public List<InventoryModel> GetNonInstalledInventories()
@@ -104,6 +109,7 @@ namespace BRILEVO.Business.Services
                 IsSynced = false
             };
             _inventoryRepository.Insert(item);
+            _messenger.Publish(new InventoriesUpdatedMessage(this));
 
             _inventorySyncService.Sync();
         }
@@ -188,6 +194,7 @@ namespace BRILEVO.Business.Services
             inventory.IsSynced = false;
 
             _inventoryRepository.Update(inventory);
+            _messenger.Publish(new InventoriesUpdatedMessage(this));
         }
 
         public void DeleteInventoryById(int id)
@@ -201,6 +208,7 @@ namespace BRILEVO.Business.Services
             DeleteInventoryFromServer(inventory);
 
             _inventoryRepository.DeleteById(id);
+            _messenger.Publish(new InventoriesUpdatedMessage(this));
         }
 
         private void DeleteInventoryFromServer(Inventory inventory)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using BRILEVO.Business.Validators.Properties;
 using BRILEVO.Business.ViewModels;
 
@@ -26,7 +27,7 @@ namespace BRILEVO.Business.Validators
                 errors.Add("A valid zip code is required.");
             }
             DateTime installedDate;
-            if (!DateTime.TryParse(model.InstalledDate, out installedDate))
+            if (!DateTime.TryParseExact(model.InstalledDate, "M/d/yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out installedDate))
             {
                 errors.Add("A valid installation date is required.");
             }

@@ -46,6 +46,7 @@ namespace BRILEVO.Business.ViewModels
             {
                 _flangeHeight = value;
                 CalculateLength();
+                CalculateCalculatedLayers();
                 RaisePropertyChanged(() => FlangeHeight);
             }
         }

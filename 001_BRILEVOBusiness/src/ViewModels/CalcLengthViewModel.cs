@@ -158,6 +158,10 @@ namespace BRILEVO.Business.ViewModels
             _standardUnits = _unitOfMeasure.Caption.Contains("Standard");
             AmbientTempUnits = _standardUnits ? "°F" : "°C";
             SetResistanceLabel();
+            if (Nominal && _cableType != null)
+            {
+                UpdateNominalResistance();
+            }
         }
 
         private void SetResistanceLabel()

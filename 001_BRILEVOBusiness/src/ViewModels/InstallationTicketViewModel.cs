@@ -228,7 +228,7 @@ namespace BRILEVO.Business.ViewModels
             if (Errors.Any()) return;
 
             _installedTicketService.SubmitInstallTicket(_mapper.MapFrom(this));
-            ShowViewModel<InventoryViewModel>();
+            Close(this);
         }
     }
 }

@@ -117,6 +117,7 @@ namespace BRILEVO.Business.ViewModels
         private void InstallCommandHandler()
         {
             ShowViewModel<InstallationTicketViewModel>(new { id = Id });
+            Close(this);
         }
 
         public IMvxCommand DeleteCommand
@@ -131,7 +132,7 @@ namespace BRILEVO.Business.ViewModels
         private void DeleteCommandHandler()
         {
             _inventoryService.DeleteInventoryById(Id);
-            ShowViewModel<InventoryViewModel>();
+            Close(this);
         }
     }
 }

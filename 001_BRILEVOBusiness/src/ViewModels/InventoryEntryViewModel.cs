@@ -173,7 +173,7 @@ namespace BRILEVO.Business.ViewModels
             if (Errors.Any()) return;
 
             _inventoryService.SaveInventory(_mapper.MapFrom(this));
-            ShowViewModel<InventoryViewModel>();
+            Close(this);
         }
     }
 }

@@ -53,6 +53,9 @@ namespace BRILEVO.Tests.App
             calculator.AmbientTemp = "122";
             Assert.Equal("8945 ft", calculator.Length);
 
+            calculator.UnitOfMeasure = new RadioButtonOption("Metric");
+            Assert.Equal("13.45 Ω", calculator.Resistance);
+
             calculator.MeasuredCableResistance = "-41";
             Assert.Equal("Measured cable resistance must be greater than zero.", calculator.ValidationMessage);
             Assert.Equal(string.Empty, calculator.Length);
@@ -136,13 +139,14 @@ namespace BRILEVO.Tests.App
         {
             var calculator = Open<CalcDrumDiameterViewModel>(x => x.CalcDrumDiameterCommand);
 
-            calculator.FlangeHeight = "40";
             calculator.BarrelOd = "20";
             calculator.FlangeWidth = "30";
             calculator.CableDiameter = "0.5";
+            calculator.FlangeHeight = "40";
 
             Assert.Equal("10878 ft", calculator.CalcLength);
             Assert.Equal("60", calculator.CalculatedWraps);
+            Assert.Equal("23.09", calculator.CalculatedLayers);
         }
     }
 }

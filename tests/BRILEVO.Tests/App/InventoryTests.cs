@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using BRILEVO.Business.ViewModels;
 using BRILEVO.Data.DomainClasses;
@@ -62,9 +63,21 @@ namespace BRILEVO.Tests.App
             Assert.Equal("A valid zip code is required.", ticket.ValidationMessage);
 
             ticket.CustomerZipcode = "82601";
-            ticket.SubmitCommand.Execute();
+            var culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+                ticket.InstalledDate = "12/18/2026";
+                ticket.SubmitCommand.Execute();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
 
             Assert.Empty(_app.Top<InventoryViewModel>().Inventories);
+            _app.Back();
+            _app.Top<MainViewModel>();
             var stored = Assert.Single(_app.Resolve<IInstalledTicketRepository>().GetAll());
             Assert.Equal("Ann Lee", stored.InstalledBy);
             Assert.Equal("2", stored.LengthInstalled);
@@ -89,6 +102,8 @@ namespace BRILEVO.Tests.App
 
             Assert.Empty(_app.Top<InventoryViewModel>().Inventories);
             Assert.Empty(_app.Resolve<IInventoryRepository>().GetAll());
+            _app.Back();
+            _app.Top<MainViewModel>();
         }
     }
 }

@@ -19,8 +19,10 @@ namespace BRILEVO.Tests.Rules
             var zip = new ZipCodeValidator();
             Assert.True(zip.IsValid("80202"));
             Assert.True(zip.IsValid("80202-1234"));
+            Assert.True(zip.IsValid("T2P 1J9"));
             Assert.False(zip.IsValid("8020"));
             Assert.False(zip.IsValid("80202-12"));
+            Assert.False(zip.IsValid("T2P 1J"));
             Assert.False(zip.IsValid(string.Empty));
         }
 
