@@ -1,5 +1,5 @@
-// Stand-in for the company's web API: answers every path that the app's URL builders build, GET, POST and
-// DELETE as the proxies call them, in PascalCase JSON as RestSharp reads it.
+// Stand-in for the company's web API: answers every path that the app's services request through the
+// proxies, GET, POST and DELETE as the proxies call them, in PascalCase JSON as RestSharp reads it.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -91,43 +91,20 @@ namespace BRILEVO.WebApi
             {
                 case "GET " + products + "productcategories":
                     return _data.ProductCategories;
-                case "GET " + products + "nominaldiameters":
-                    return _data.ProductListItems.Select(x => x.UsNominalDiameter).Distinct();
-                case "GET " + products + "maxtemps":
-                    return _data.ProductListItems.Select(x => x.UsMaxTemp).Distinct();
-                case "GET " + products + "breakingstrengths":
-                    return _data.ProductListItems.Select(x => x.UsBreakingStrength).Distinct();
-                case "GET " + products + "productsearch":
-                    return _data.ProductListItems.Where(x =>
-                        Matches(query["categoryKey"], x.ProductCategoryKey) && Matches(query["nominalDiameter"], x.UsNominalDiameter) &&
-                        Matches(query["maxTemp"], x.UsMaxTemp) && Matches(query["breakingStrength"], x.UsBreakingStrength));
-                case "GET " + products + "productdetail":
-                    return _data.ProductDetails.FirstOrDefault(x => x.Sku == query["sku"]);
                 case "GET " + products + "allproductsearchresult":
                     return _data.ProductListItems;
                 case "GET " + products + "allproductdetails":
                     return _data.ProductDetails;
-                case "GET " + inventory + "inventory":
-                    return _data.Inventories.FirstOrDefault(x => x.Id.ToString() == query["id"]);
                 case "GET " + inventory + "inventory/servicecenter":
                     return _data.Inventories.Where(x => x.ServiceCenterId.ToString() == query["id"]);
-                case "POST " + inventory + "inventory/create":
-                case "POST " + inventory + "inventory/update":
-                    return Upsert(new[] { Read<ScannedInventory>(body) });
                 case "GET " + inventory + "getallproductskus":
                     return _data.ProductSkus;
                 case "POST " + inventory + "insertnewinventories":
                     return Upsert(Read<List<ScannedInventory>>(body));
                 case "DELETE " + inventory + "inventory/delete":
                     return _data.Inventories.RemoveAll(x => x.InventoryUid == query["inventoryUid"]);
-                case "GET " + salesReps + "salesreps":
-                    return _data.SalesReps.FirstOrDefault(x => x.Region == query["region"]);
                 case "GET " + salesReps + "allsalesreps":
                     return _data.SalesReps;
-                case "GET " + serviceCenters + "servicecenter":
-                    return _data.ServiceCenters.FirstOrDefault(x => x.Code == query["code"]);
-                case "GET " + serviceCenters + "getsevicecenters":
-                    return _data.ServiceCenters.Where(x => x.Region == query["region"]);
                 case "GET " + serviceCenters + "getservicecenters":
                     return _data.ServiceCenters;
                 case "POST /webapi/inventoryticketservice.svc/inventory/install":
@@ -147,11 +124,6 @@ namespace BRILEVO.WebApi
                 default:
                     return null;
             }
-        }
-
-        private static bool Matches(string wanted, string value)
-        {
-            return string.IsNullOrEmpty(wanted) || wanted == value;
         }
 
         private static T Read<T>(string body)
