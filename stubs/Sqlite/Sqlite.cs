@@ -26,7 +26,7 @@ namespace Cirrious.MvvmCross.Community.Plugins.Sqlite
         ISQLiteConnection Create(string address);
     }
 
-    public interface ITableQuery<T> : IEnumerable<T>
+    public interface ITableQuery<T>
     {
         ITableQuery<T> Where(Expression<Func<T, bool>> predicate);
         T FirstOrDefault();
@@ -148,16 +148,6 @@ namespace Cirrious.MvvmCross.Community.Plugins.Sqlite
         public List<T> ToList()
         {
             return _query.ToList();
-        }
-
-        public IEnumerator<T> GetEnumerator()
-        {
-            return _query.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
         }
     }
 }

@@ -1,7 +1,4 @@
-// Stand-in for Acr.UserDialogs: the platform's alert dialog. Until a platform sets Instance, an alert is
-// written to the console.
-using System;
-
+// Stand-in for Acr.UserDialogs: the platform's alert dialog, which the platform sets as Instance.
 namespace Acr.UserDialogs
 {
     public interface IUserDialogs
@@ -11,14 +8,6 @@ namespace Acr.UserDialogs
 
     public static class UserDialogs
     {
-        public static IUserDialogs Instance { get; set; } = new ConsoleUserDialogs();
-
-        private class ConsoleUserDialogs : IUserDialogs
-        {
-            public void Alert(string message)
-            {
-                Console.WriteLine("[alert] " + message);
-            }
-        }
+        public static IUserDialogs Instance { get; set; }
     }
 }
