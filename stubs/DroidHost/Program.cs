@@ -1,3 +1,4 @@
+// Stand-in for the Android app's entry: starts the app as the phone does, then hands the console to the shell.
 using System;
 using System.IO;
 using Cirrious.CrossCore;

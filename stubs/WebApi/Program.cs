@@ -1,3 +1,4 @@
+// Stand-in for the company's web API server: serves data.json at the address the app's release settings name.
 using System;
 using System.IO;
 using System.Threading;
