@@ -25,11 +25,6 @@ namespace BRILEVO.Droid
         protected override void OnMessage(Context context, Intent intent)
         {
             var message = intent.GetStringExtra("message");
-            if (string.IsNullOrEmpty(message))
-            {
-                return;
-            }
-
             var title = intent.GetStringExtra("title") ?? DrasaRenlication.PushNotificationHelper.DefaultMessageTitle;
             DrasaRenlication.PushNotificationHelper.SaveNewMessage(message);
             createNotification(title, message);

@@ -1,4 +1,3 @@
-using BRILEVO.Business.Exceptions;
 using BRILEVO.Business.ViewModels.Components;
 
 namespace BRILEVO.Business.Services
@@ -18,12 +17,12 @@ namespace BRILEVO.Business.Services
 
         public double GetLengthInFeetByCable(CableType cableType, double cableOhms, double temperatureF)
         {
-            return GetLengthInFeetByResistance(cableOhms, temperatureF, GetValidCableType(cableType).NominalResistancePer1KFeet);
+            return GetLengthInFeetByResistance(cableOhms, temperatureF, cableType.NominalResistancePer1KFeet);
         }
 
         public double GetLengthInMetersByCable(CableType cableType, double cableOhms, double temperatureC)
         {
-            return GetLengthInMetersByResistance(cableOhms, temperatureC, GetValidCableType(cableType).NominalResistancePer1KMeters);
+            return GetLengthInMetersByResistance(cableOhms, temperatureC, cableType.NominalResistancePer1KMeters);
         }
 
         public double GetLengthInFeetByResistance(double cableResistanceOhms, double temperatureF, double ohmsPer1000Feet)
@@ -40,15 +39,6 @@ namespace BRILEVO.Business.Services
         {
             var ohmsPer1000Units = ratedOhmsPer1000Units * (1 + CopperTemperatureCoefficient * (temperatureC - RatedTemperatureC));
             return cableResistanceOhms / ohmsPer1000Units * 1000;
-        }
-
-        private static CableType GetValidCableType(CableType cableType)
-        {
-            if (cableType == null || cableType.NominalResistancePer1KMeters <= 0)
-            {
-                throw new CalcLengthCableTypeNotValidException("The cable type has no nominal resistance.");
-            }
-            return cableType;
         }
     }
 }

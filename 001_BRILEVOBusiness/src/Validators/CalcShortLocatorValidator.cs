@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using BRILEVO.Business.ViewModels;
 
@@ -13,12 +12,6 @@ namespace BRILEVO.Business.Validators
             InputRules.CheckNotNegative(errors, model.DrumEndResistance, "Drum end resistance");
             InputRules.CheckPositive(errors, model.ConductorResistance, "Conductor resistance");
             InputRules.CheckPositive(errors, model.CableLength, "Cable length");
-
-            if (errors.Count == 0 && CheckInput(model) &&
-                Math.Abs(double.Parse(model.CableEndResistance) - double.Parse(model.DrumEndResistance)) > double.Parse(model.ConductorResistance))
-            {
-                errors.Add("The cable end and drum end resistances cannot differ by more than the conductor resistance.");
-            }
             model.Errors = errors;
         }
 

@@ -48,7 +48,7 @@ namespace BRILEVO.Business.ViewModels
         public override void Init()
         {
             var cableTypeOptions = new List<string> { string.Empty };
-            cableTypeOptions.AddRange(_cableTypeService.GetComplaintFormCableTypeCaptions() ?? Enumerable.Empty<string>());
+            cableTypeOptions.AddRange(_cableTypeService.GetComplaintFormCableTypeCaptions());
             CableTypeOptions = cableTypeOptions;
             ImagesUploadedInBase64 = new List<ComplaintFormImageModel>();
         }

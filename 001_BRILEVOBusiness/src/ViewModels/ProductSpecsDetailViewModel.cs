@@ -1,4 +1,3 @@
-using Cirrious.MvvmCross.ViewModels;
 using BRILEVO.Business.Services;
 using BRILEVO.Business.ViewModels.Components;
 using BRILEVO.Data.DomainClasses;
@@ -10,7 +9,6 @@ namespace BRILEVO.Business.ViewModels
         private readonly IProductSpecificationService _productSpecificationService;
 
         private ProductDetail _productDetail;
-        private MvxCommand _backCommand;
 
         public ProductSpecsDetailViewModel(IGoogleAnalyticsService analyticsService, IProductSpecificationService productSpecificationService)
             : base(analyticsService)
@@ -33,20 +31,6 @@ namespace BRILEVO.Business.ViewModels
                 _productDetail = value;
                 RaisePropertyChanged(() => ProductDetail);
             }
-        }
-
-        public IMvxCommand BackCommand
-        {
-            get
-            {
-                _backCommand = _backCommand ?? new MvxCommand(BackCommandHandler);
-                return _backCommand;
-            }
-        }
-
-        private void BackCommandHandler()
-        {
-            Close(this);
         }
     }
 }
