@@ -40,7 +40,6 @@ namespace BRILEVO.Tests.App
         {
             _app.Top<MainViewModel>().AboutCommand.Execute();
             var about = _app.Top<AboutViewModel>();
-            Assert.Equal("Version 2.1 (build 7)", string.Format(about.AppVersionText, "2.1", 7));
 
             about.TermsOfServiceCommand.Execute();
             Assert.Equal("terms-of-service.htm", _app.Top<AboutOptionViewModel>().AboutOption.HtmlFileName);

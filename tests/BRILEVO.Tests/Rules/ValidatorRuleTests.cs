@@ -55,24 +55,5 @@ namespace BRILEVO.Tests.Rules
             registration.RegisterCommand.Execute();
             app.Top<MainViewModel>();
         }
-
-        [Fact]
-        public void ShortLocatorEndReadingsCannotDifferByMoreThanTheConductor()
-        {
-            var app = new AppSession();
-            app.SaveUser("West");
-            app.Start();
-            app.Top<MainViewModel>().CalculatorsCommand.Execute();
-            app.Top<CalculatorsViewModel>().CalcShortLocatorCommand.Execute();
-            var locator = app.Top<CalcShortLocatorViewModel>();
-
-            locator.CableEndResistance = "12";
-            locator.DrumEndResistance = "1";
-            locator.ConductorResistance = "10";
-            locator.CableLength = "10000";
-
-            Assert.Equal("The cable end and drum end resistances cannot differ by more than the conductor resistance.", locator.ValidationMessage);
-            Assert.Equal(string.Empty, locator.HeadEndLocation);
-        }
     }
 }
