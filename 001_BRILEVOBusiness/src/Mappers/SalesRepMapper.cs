@@ -22,7 +22,7 @@ namespace BRILEVO.Business.Mappers
 				if (indexOf > 0)
 				{
 					extension = phone.Substring(indexOf, phone.Length - indexOf).Trim();
-					phone = phone.Substring(0, indexOf - 1);
+					phone = phone.Substring(0, indexOf).Trim();
 				}
 			}
 

@@ -20,7 +20,7 @@ namespace BRILEVO.Business.Services
 
         public double CalculateCableLengthFromDesired(double barrelOd, double cableDiameter, double wraps, double layers)
         {
-            var schar = (barrelOd + cableDiameter * (0.134 + 0.866 * layers)) * 0.26166666666666666 * wraps * (cableDiameter * 0.134 + 0.866 * layers);
+            var schar = (barrelOd + cableDiameter * (0.134 + 0.866 * layers)) * 0.26166666666666666 * wraps * (0.866 * layers);
             var length = schar / 0.866;
 
             return Math.Round(length, 0);

@@ -71,7 +71,7 @@ namespace BRILEVO.Business.Services
                 return false;
             }
 
-            if (user.ServiceCenterId == 0)
+            if ((user.ServiceCenterId ?? 0) == 0)
             {
                 return false;
             }
@@ -120,6 +120,7 @@ namespace BRILEVO.Business.Services
                     MvxTraceLevel.Error,
                     "Error pushing new inventory items. {0}",
                     result.Description);
+                return;
             }
 
             RefreshLocalInventory();

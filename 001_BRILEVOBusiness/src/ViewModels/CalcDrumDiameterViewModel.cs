@@ -2,6 +2,7 @@ using System;
 using Cirrious.MvvmCross.ViewModels;
 using BRILEVO.Business.Models;
 using BRILEVO.Business.Services;
+using BRILEVO.Business.Validators;
 using BRILEVO.Business.ViewModels.Components;
 
 namespace BRILEVO.Business.ViewModels
@@ -176,10 +177,10 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateLength()
         {
-            if(string.IsNullOrEmpty(_flangeHeight) ||
-                string.IsNullOrEmpty(_flangeWidth) ||
-                string.IsNullOrEmpty(_barrelOd) ||
-                string.IsNullOrEmpty(_cableDiameter))
+            if(!InputRules.CanParse(_flangeHeight) ||
+                !InputRules.CanParse(_flangeWidth) ||
+                !InputRules.CanParse(_barrelOd) ||
+                !InputRules.CanParse(_cableDiameter))
             { 
                 CalcLength = string.Empty; 
                 return; }
@@ -194,10 +195,10 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateFinalLength()
         {
-            if(string.IsNullOrEmpty(_numberOfLayers) ||
-                string.IsNullOrEmpty(_barrelOd) ||
-                string.IsNullOrEmpty(_numberOfWraps) ||
-                string.IsNullOrEmpty(_cableDiameter))
+            if(!InputRules.CanParse(_numberOfLayers) ||
+                !InputRules.CanParse(_barrelOd) ||
+                !InputRules.CanParse(_numberOfWraps) ||
+                !InputRules.CanParse(_cableDiameter))
             { 
                 FinalLength = string.Empty; 
                 return; 
@@ -212,8 +213,8 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateCalculatedWraps()
         {
-            if(string.IsNullOrEmpty(_flangeWidth) ||
-                string.IsNullOrEmpty(_cableDiameter))
+            if(!InputRules.CanParse(_flangeWidth) ||
+                !InputRules.CanParse(_cableDiameter))
             { 
                 CalculatedWraps = string.Empty; 
                 return;
@@ -226,9 +227,9 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateCalculatedLayers()
         {
-            if(string.IsNullOrEmpty(_flangeHeight) ||
-                string.IsNullOrEmpty(_barrelOd) ||
-                string.IsNullOrEmpty(_cableDiameter)) 
+            if(!InputRules.CanParse(_flangeHeight) ||
+                !InputRules.CanParse(_barrelOd) ||
+                !InputRules.CanParse(_cableDiameter)) 
             {
                 CalculatedLayers = string.Empty;
                 return; 
@@ -241,7 +242,7 @@ namespace BRILEVO.Business.ViewModels
 
         public void CalculateBarrelDiameter()
         {
-            if(string.IsNullOrEmpty(_barrelCirc))
+            if(!InputRules.CanParse(_barrelCirc))
             {
                 BarrelDiameter = string.Empty;
                 return; 

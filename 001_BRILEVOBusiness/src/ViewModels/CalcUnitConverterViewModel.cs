@@ -192,11 +192,17 @@ namespace BRILEVO.Business.ViewModels
         private void UpdateOutputValue()
         {
             if (string.IsNullOrEmpty(_inputValue))
+            {
+                OutputValue = string.Empty;
                 return;
+            }
 
             double parsedInput;
             if (!double.TryParse(_inputValue, out parsedInput))
+            {
+                OutputValue = string.Empty;
                 return;
+            }
 
             var outputVal = 0d;
             switch (_conversionType.Caption)

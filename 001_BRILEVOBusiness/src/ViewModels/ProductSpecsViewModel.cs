@@ -59,9 +59,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void UpdateProductListItems(ProductListItemsUpdatedMessage obj)
         {
-            SetNominalDiameterOptions(string.Empty);
-            SetMaxTempOptions(string.Empty);
-            SetBreakingStrengthOptions(string.Empty);
+            UpdateFilterValues(_selectedProductCategory.Key);
         }
 
         private void UpdateProductCategories(ProductCategoriesUpdatedMessage obj)

@@ -147,6 +147,13 @@ namespace BRILEVO.Tests.App
             Assert.Equal("10878 ft", calculator.CalcLength);
             Assert.Equal("60", calculator.CalculatedWraps);
             Assert.Equal("23.09", calculator.CalculatedLayers);
+
+            calculator.NumberOfWraps = "60";
+            calculator.NumberOfLayers = "23";
+            Assert.Equal("10842 ft", calculator.FinalLength);
+
+            calculator.FlangeHeight = ".";
+            Assert.Equal(string.Empty, calculator.CalcLength);
         }
     }
 }

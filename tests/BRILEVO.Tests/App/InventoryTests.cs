@@ -1,8 +1,16 @@
+using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using BRILEVO.Business.Helpers;
+using BRILEVO.Business.Services;
+using BRILEVO.Business.Settings;
 using BRILEVO.Business.ViewModels;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
+using BRILEVO.Plugins.RestSharp;
+using BRILEVO.Web.Integration.Inventory;
+using Cirrious.MvvmCross.Plugins.Messenger;
 using Xunit;
 
 namespace BRILEVO.Tests.App
@@ -104,6 +112,38 @@ namespace BRILEVO.Tests.App
             Assert.Empty(_app.Resolve<IInventoryRepository>().GetAll());
             _app.Back();
             _app.Top<MainViewModel>();
+        }
+
+        [Fact]
+        public void AnEntryThatTheServerRefusedStaysUntilItIsSent()
+        {
+            Enter("1N22PP", "1", "SN-3");
+            _app.WaitForNetwork();
+            var sync = new InventorySyncService(
+                _app.Resolve<IUserRepository>(),
+                new InventoryProxy(_app.Resolve<IInventoryUrlBuilder>(), new PushRefusingServer()),
+                _app.Resolve<IAppSettings>(),
+                _app.Resolve<IInventoryRepository>(),
+                _app.Resolve<IMvxMessenger>(),
+                _app.Resolve<IHandleErrorHelper>());
+
+            sync.Sync();
+
+            Assert.Equal("SN-3", Assert.Single(_app.Resolve<IInventoryRepository>().GetAll()).SerialNumber);
+        }
+
+        private class PushRefusingServer : IMvxRestSharp
+        {
+            public void Call<T>(string url, Action<RestSharpResult<T>> callback, HttpMethod method, object body = null) where T : new()
+            {
+                var served = new List<ScannedInventory> { new ScannedInventory { Id = 1, SerialNumber = "L-1001", ServiceCenterId = 11, InventoryUid = "L-1001", IsSynced = true } };
+                callback(new RestSharpResult<T> { IsSuccessful = true, Data = (T)(object)served });
+            }
+
+            public void Call(string url, Action<RestSharpResult> callback, HttpMethod method, object body = null)
+            {
+                callback(new RestSharpResult { IsSuccessful = false, StatusCode = "InternalServerError" });
+            }
         }
     }
 }

@@ -17,7 +17,7 @@ namespace BRILEVO.Tests.App
             _app.Resolve<ISalesRepRepository>().BulkReloadAll(new[]
             {
                 new SalesRep { Name = "Bob West", Region = "West", Phone = "555-0101 x12" },
-                new SalesRep { Name = "Li Wei", Region = "China" }
+                new SalesRep { Name = "Li Wei", Region = "China", Phone = "555-0102x7" }
             });
             _app.Resolve<IServiceCenterRepository>().BulkReloadAll(new[]
             {
@@ -35,6 +35,7 @@ namespace BRILEVO.Tests.App
 
             finder.SelectedRegion = "China";
             Assert.Equal(new[] { "Li Wei" }, finder.SaleRepSearchResult.Select(x => x.FullName));
+            Assert.Equal("555-0102", finder.SaleRepSearchResult.Single().Phone);
             Assert.Equal(new[] { "Tianjin Service Center" }, finder.ServiceCenterSearchResult.Select(x => x.Name));
         }
     }
