@@ -44,6 +44,7 @@ namespace Cirrious.MvvmCross.Community.Plugins.Sqlite
         int Execute(string query, params object[] args);
         void BeginTransaction();
         void Commit();
+        void Rollback();
     }
 
     public class SQLiteConnectionFactory : ISQLiteConnectionFactory
@@ -118,6 +119,11 @@ namespace Cirrious.MvvmCross.Community.Plugins.Sqlite
         public void Commit()
         {
             _connection.Commit();
+        }
+
+        public void Rollback()
+        {
+            _connection.Rollback();
         }
     }
 

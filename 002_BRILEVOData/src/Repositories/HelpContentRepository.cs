@@ -29,9 +29,17 @@ namespace BRILEVO.Data.Repositories
             lock (_sqlLock)
             {
                 _connection.BeginTransaction();
-                _connection.Execute("DELETE FROM HelpContent");
-                _connection.Insert(item);
-                _connection.Commit();
+                try
+                {
+                    _connection.Execute("DELETE FROM HelpContent");
+                    _connection.Insert(item);
+                    _connection.Commit();
+                }
+                catch
+                {
+                    _connection.Rollback();
+                    throw;
+                }
             }
         }
 

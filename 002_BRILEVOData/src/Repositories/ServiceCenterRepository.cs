@@ -32,9 +32,17 @@ namespace BRILEVO.Data.Repositories
             lock (_sqlLock)
             {
                 _connection.BeginTransaction();
-                _connection.Execute("DELETE FROM ServiceCenter");
-                _connection.InsertAll(items);
-                _connection.Commit();
+                try
+                {
+                    _connection.Execute("DELETE FROM ServiceCenter");
+                    _connection.InsertAll(items);
+                    _connection.Commit();
+                }
+                catch
+                {
+                    _connection.Rollback();
+                    throw;
+                }
             }
         }
 

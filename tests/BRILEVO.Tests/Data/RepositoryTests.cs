@@ -1,6 +1,8 @@
+using System;
 using System.Linq;
 using BRILEVO.Data.DomainClasses;
 using BRILEVO.Data.Repositories;
+using BRILEVO.Web.Integration.SalesRepFinder;
 using Cirrious.MvvmCross.Community.Plugins.Sqlite;
 using Xunit;
 
@@ -20,6 +22,20 @@ namespace BRILEVO.Tests.Data
 
             Assert.Equal("<p>new</p>", repository.Get().Content);
             Assert.Single(_connection.Table<HelpContent>().ToList());
+        }
+
+        [Fact]
+        public void AFailedReloadKeepsTheRowsBeforeItAndLaterReloadsAreStored()
+        {
+            var repository = new SalesRepRepository(_connection, _sqlLock);
+            repository.BulkReloadAll(new[] { new SalesRep { Name = "Bob West" } });
+
+            var served = new[] { new SalesRepFinderResult { Name = "Li Wei" }, null };
+            Assert.Throws<NullReferenceException>(() => repository.BulkReloadAll(served.Select(x => new SalesRep { Name = x.Name })));
+            Assert.Equal("Bob West", Assert.Single(repository.GetAll()).Name);
+
+            repository.BulkReloadAll(new[] { new SalesRep { Name = "Li Wei" } });
+            Assert.Equal("Li Wei", Assert.Single(repository.GetAll()).Name);
         }
     }
 }
