@@ -9,7 +9,7 @@ namespace BRILEVO.Web.Integration.ServiceCenter
 
 		public string GetServiceCentersByRegion(string region, string baseUrl)
 		{
-			return string.Format("{0}/WebApi/ServiceCenterService.svc/getsevicecenters?region={1}", baseUrl, region);
+			return string.Format("{0}/WebApi/ServiceCenterService.svc/getservicecenters?region={1}", baseUrl, region);
 		}
 
 		public string GetAllServiceCenters(string baseUrl)
