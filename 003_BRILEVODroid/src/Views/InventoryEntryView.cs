@@ -47,7 +47,7 @@ namespace BRILEVO.Droid.Views
             _scanner.CustomOverlay = zxingOverlay;
 
             var btnCancelScan = zxingOverlay.FindViewById<Button>(Resource.Id.btnCancelScan);
-            btnCancelScan.Click += (sender, args) => { zxingOverlay.Visibility = ViewStates.Gone; };
+            btnCancelScan.Click += (sender, args) => { zxingOverlay.Visibility = ViewStates.Gone; _scanner.Cancel(); };
 
             var result = await _scanner.Scan();
             if (result != null)
