@@ -177,10 +177,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateLength()
         {
-            if(!InputRules.CanParse(_flangeHeight) ||
-                !InputRules.CanParse(_flangeWidth) ||
-                !InputRules.CanParse(_barrelOd) ||
-                !InputRules.CanParse(_cableDiameter))
+            if(!InputRules.CanParse(_flangeHeight, _flangeWidth, _barrelOd, _cableDiameter))
             { 
                 CalcLength = string.Empty; 
                 return; }
@@ -195,10 +192,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateFinalLength()
         {
-            if(!InputRules.CanParse(_numberOfLayers) ||
-                !InputRules.CanParse(_barrelOd) ||
-                !InputRules.CanParse(_numberOfWraps) ||
-                !InputRules.CanParse(_cableDiameter))
+            if(!InputRules.CanParse(_numberOfLayers, _barrelOd, _numberOfWraps, _cableDiameter))
             { 
                 FinalLength = string.Empty; 
                 return; 
@@ -213,8 +207,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateCalculatedWraps()
         {
-            if(!InputRules.CanParse(_flangeWidth) ||
-                !InputRules.CanParse(_cableDiameter))
+            if(!InputRules.CanParse(_flangeWidth, _cableDiameter))
             { 
                 CalculatedWraps = string.Empty; 
                 return;
@@ -227,9 +220,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void CalculateCalculatedLayers()
         {
-            if(!InputRules.CanParse(_flangeHeight) ||
-                !InputRules.CanParse(_barrelOd) ||
-                !InputRules.CanParse(_cableDiameter)) 
+            if(!InputRules.CanParse(_flangeHeight, _barrelOd, _cableDiameter)) 
             {
                 CalculatedLayers = string.Empty;
                 return; 
