@@ -13,7 +13,7 @@ namespace BRILEVO.Tests.Droid
     {
         private static readonly XNamespace Local = "http://schemas.android.com/apk/res-auto";
         private static readonly Assembly Business = typeof(BRILEVO.Business.App).Assembly;
-        private static readonly string Droid = Path.Combine(FindRoot(), "003_BRILEVODroid");
+        private static readonly string Droid = Path.Combine(FindRoot(), "BRILEVO.Droid");
         private static readonly string LayoutFolder = Path.Combine(Droid, "Resources", "layout");
 
         public static IEnumerable<object[]> ScreenLayouts()
