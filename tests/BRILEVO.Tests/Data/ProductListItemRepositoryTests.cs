@@ -11,7 +11,7 @@ namespace BRILEVO.Tests.Data
 
         public ProductListItemRepositoryTests()
         {
-            _repository = new ProductListItemRepository(TestDatabase.Create(), new SqlSqlLock());
+            _repository = new ProductListItemRepository(TestDatabase.Create(), new SqlLock());
             _repository.BulkReloadAll(new[]
             {
                 Item("1N22PP", "1", "0.224", "300", "5,600"),

@@ -11,7 +11,7 @@ namespace BRILEVO.Tests.Data
     public class RepositoryTests
     {
         private readonly ISQLiteConnection _connection = TestDatabase.Create();
-        private readonly ISqlLock _sqlLock = new SqlSqlLock();
+        private readonly ISqlLock _sqlLock = new SqlLock();
 
         [Fact]
         public void HelpContentKeepsOnlyTheLatestRow()

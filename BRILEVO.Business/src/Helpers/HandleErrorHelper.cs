@@ -8,9 +8,9 @@ using Cirrious.CrossCore.Platform;
 
 namespace BRILEVO.Business.Helpers
 {
-    public class HandleHandleErrorHelper : IHandleErrorHelper
+    public class HandleErrorHelper : IHandleErrorHelper
     {
-        public HandleHandleErrorHelper()
+        public HandleErrorHelper()
         { }
 
         public void LogError(string message)

@@ -1,6 +1,6 @@
 namespace BRILEVO.Data.Repositories
 {
-    public class SqlSqlLock : ISqlLock
+    public class SqlLock : ISqlLock
     {
         private readonly object _lockObject = new object();
 
