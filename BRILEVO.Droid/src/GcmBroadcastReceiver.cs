@@ -10,6 +10,6 @@ namespace BRILEVO.Droid
     [IntentFilter(new string[] { "com.google.android.gcm.intent.RETRY" }, Categories = new string[] { "@PACKAGE_NAME@" })]
     public class GcmBroadcastReceiver : GcmBroadcastReceiverBase<PushHandlerService>
     {
-        public static string[] SENDER_IDS = new string[] { DrasaRenlication.AppSettings.GoogleCloudMessagingProjectNumber };
+        public static string[] SENDER_IDS = new string[] { DroidApplication.AppSettings.GoogleCloudMessagingProjectNumber };
     }
 }

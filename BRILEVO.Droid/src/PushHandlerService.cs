@@ -25,8 +25,8 @@ namespace BRILEVO.Droid
         protected override void OnMessage(Context context, Intent intent)
         {
             var message = intent.GetStringExtra("message");
-            var title = intent.GetStringExtra("title") ?? DrasaRenlication.PushNotificationHelper.DefaultMessageTitle;
-            DrasaRenlication.PushNotificationHelper.SaveNewMessage(message);
+            var title = intent.GetStringExtra("title") ?? DroidApplication.PushNotificationHelper.DefaultMessageTitle;
+            DroidApplication.PushNotificationHelper.SaveNewMessage(message);
             createNotification(title, message);
         }
 

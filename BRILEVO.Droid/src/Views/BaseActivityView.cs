@@ -12,10 +12,10 @@ namespace BRILEVO.Droid.Views
 
         protected override void OnResume()
         {
-			var message = DrasaRenlication.PushNotificationHelper.GetLastMessage();
+			var message = DroidApplication.PushNotificationHelper.GetLastMessage();
 
 			if (message.Length > 0) {
-				DrasaRenlication.PushNotificationHelper.DeleteLastMessage ();
+				DroidApplication.PushNotificationHelper.DeleteLastMessage ();
 				var builder = new AlertDialog.Builder(this);
 				var alert = builder.Create();
 				alert.SetTitle("Message from Tordavik");

@@ -36,7 +36,7 @@ namespace BRILEVO.Droid.Views
 
         protected override void OnResume()
         {
-            DrasaRenlication.PushNotificationHelper.RegisterGcmDevice(this, "all");
+            DroidApplication.PushNotificationHelper.RegisterGcmDevice(this, "all");
             RegisterNotificationChannelByServiceCenter();
             RegisterNotificationChannelByRegion();
             base.OnResume();
@@ -51,7 +51,7 @@ namespace BRILEVO.Droid.Views
 
             if (!string.IsNullOrEmpty(ViewModel.Company) && ViewModel.IsServiceCenterUser)
             {
-                var registrationId = DrasaRenlication.PushNotificationHelper.GetGcmRegistrationId(this);
+                var registrationId = DroidApplication.PushNotificationHelper.GetGcmRegistrationId(this);
                 if (string.IsNullOrEmpty(registrationId))
                 {
                     return;
@@ -59,7 +59,7 @@ namespace BRILEVO.Droid.Views
 
                 try
                 {
-                    DrasaRenlication.PushNotificationHelper.RegisterGcmDevice(this, ViewModel.Company);
+                    DroidApplication.PushNotificationHelper.RegisterGcmDevice(this, ViewModel.Company);
                 }
                 catch (Exception ex)
                 {
@@ -77,7 +77,7 @@ namespace BRILEVO.Droid.Views
 
             if (!string.IsNullOrEmpty(ViewModel.Region))
             {
-                var registrationId = DrasaRenlication.PushNotificationHelper.GetGcmRegistrationId(this);
+                var registrationId = DroidApplication.PushNotificationHelper.GetGcmRegistrationId(this);
                 if (string.IsNullOrEmpty(registrationId))
                 {
                     return;
@@ -85,7 +85,7 @@ namespace BRILEVO.Droid.Views
 
                 try
                 {
-                    DrasaRenlication.PushNotificationHelper.RegisterGcmDevice(this, ViewModel.Region);
+                    DroidApplication.PushNotificationHelper.RegisterGcmDevice(this, ViewModel.Region);
                 }
                 catch (Exception ex)
                 {

@@ -10,7 +10,7 @@ using BRILEVO.Droid.Helpers;
 namespace BRILEVO.Droid
 {
     [Application]
-    public class DrasaRenlication : Application
+    public class DroidApplication : Application
     {
         public static IAppSettings AppSettings = new ReleaseAppSettings();
 
@@ -21,7 +21,7 @@ namespace BRILEVO.Droid
         /// Xamarin.Android calls this constructor when the Android runtime creates the application
         /// object.
         /// </summary>
-        protected DrasaRenlication(System.IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
+        protected DroidApplication(System.IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
         }
