@@ -6,7 +6,7 @@ namespace BRILEVO.Web.Integration.SalesRepFinder
 {
 	public interface ISalesRepFinderProxy
 	{
-		void SetSalesRepByRegion(string region, string baseUrl, Action<RestSharpResult<SalesRepFinderResult>> callback);
+		void GetSalesRepByRegion(string region, string baseUrl, Action<RestSharpResult<SalesRepFinderResult>> callback);
 		void GetAllSalesRep(string baseUrl, Action<RestSharpResult<List<SalesRepFinderResult>>> callback);
 	}
 }

@@ -15,7 +15,7 @@ namespace BRILEVO.Web.Integration.SalesRepFinder
 			_urlBuilder = urlBuilder;
 		}
 
-		public void SetSalesRepByRegion(string region, string baseUrl, Action<RestSharpResult<SalesRepFinderResult>> callback)
+		public void GetSalesRepByRegion(string region, string baseUrl, Action<RestSharpResult<SalesRepFinderResult>> callback)
 		{
 			var getSalesRepByRegionUrl = _urlBuilder.GetSalesRepByRegionUrl(region, baseUrl);
 			_restSharp.Call(getSalesRepByRegionUrl, callback, HttpMethod.Get);	
