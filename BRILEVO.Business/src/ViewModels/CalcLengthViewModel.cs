@@ -190,7 +190,7 @@ namespace BRILEVO.Business.ViewModels
             var resistanceValue = GetResistanceValue();
             if (resistanceValue != 0)
             {
-                Resistance = string.Format("{0} Ω", Math.Round(resistanceValue, 2));
+                Resistance = string.Format("{0} {1}", Math.Round(resistanceValue, 2), OHM_SIGN);
             }
         }
 
@@ -201,10 +201,9 @@ namespace BRILEVO.Business.ViewModels
                 return double.Parse(_resistance);
             }
             LookupNorminalResistanceValueIfZero();
-            var resistanceValue = (_standardUnits
+            return _standardUnits
                         ? CableType.NominalResistancePer1KFeet
-                        : CableType.NominalResistancePer1KMeters);
-            return resistanceValue;
+                        : CableType.NominalResistancePer1KMeters;
         }
 
         private void LookupNorminalResistanceValueIfZero()
@@ -214,13 +213,13 @@ namespace BRILEVO.Business.ViewModels
                 return;
             }
 
-            var measureRequence = 0d;
-            var ct = _cableTypeService.GetCalcLengthCableTypes().Where(cableType => cableType.Caption.Equals(CableType.Caption));
-            foreach (var cableType1 in ct)
+            var nominalResistance = 0d;
+            var knownCableTypes = _cableTypeService.GetCalcLengthCableTypes().Where(cableType => cableType.Caption.Equals(CableType.Caption));
+            foreach (var knownCableType in knownCableTypes)
             {
-                measureRequence = cableType1.NominalResistancePer1KMeters;
+                nominalResistance = knownCableType.NominalResistancePer1KMeters;
             }
-            CableType.NominalResistancePer1KMeters = measureRequence;
+            CableType.NominalResistancePer1KMeters = nominalResistance;
         }
 
         public List<CableType> CableTypeOptions
