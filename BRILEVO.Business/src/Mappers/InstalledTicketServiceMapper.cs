@@ -21,7 +21,7 @@ namespace BRILEVO.Business.Mappers
         /// </summary>
         public InstalledTicket MapFrom(InstallTicketParameters parameters)
         {
-            var installedTicket = new  InstalledTicket
+            return new InstalledTicket
                 {
                     Address1 = parameters.Address1,
                     Address2 = parameters.Address2,
@@ -42,8 +42,6 @@ namespace BRILEVO.Business.Mappers
                     Zipcode = parameters.Zipcode,
                     InstalledDate = parameters.InstalledDate
                 };
-
-		    return installedTicket;
         }
 
         /// <summary>
@@ -53,7 +51,7 @@ namespace BRILEVO.Business.Mappers
         /// </summary>
         public InstallTicketParameters MapFrom(InstalledTicket data)
         {
-            var parameters = new InstallTicketParameters
+            return new InstallTicketParameters
                 {
                     LocalTicketId = data.Id,
                     Address1 = data.Address1,
@@ -75,8 +73,6 @@ namespace BRILEVO.Business.Mappers
                     Zipcode = data.Zipcode,
                     InstalledDate = data.InstalledDate
                 };
-
-            return parameters;
         }
     }
 }

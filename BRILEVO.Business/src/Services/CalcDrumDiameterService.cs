@@ -28,8 +28,7 @@ namespace BRILEVO.Business.Services
 
         public double CalculateBarrelDiameter(double circumference)
         {
-            var value = circumference / 3.142;
-            return Math.Round(value, 1);
+            return Math.Round(circumference / 3.142, 1);
         }
 
         public double CalculatedWraps(double flangeWidth, double cableDiameter)
@@ -39,8 +38,7 @@ namespace BRILEVO.Business.Services
 
         public double CalculatedLayers(double flangeHeight, double barrelOd, double cableDiameter)
         {
-            var value = (flangeHeight - barrelOd) / 2 / (cableDiameter * .866);
-            return Math.Round(value, 2);
+            return Math.Round((flangeHeight - barrelOd) / 2 / (cableDiameter * .866), 2);
         }       
     }
 

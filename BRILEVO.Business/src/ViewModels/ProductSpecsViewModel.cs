@@ -51,8 +51,7 @@ namespace BRILEVO.Business.ViewModels
 
         private void ShowAllProducts()
         {
-            var models = _productSpecificationService.GetProductSearchResult(string.Empty, string.Empty, string.Empty, string.Empty);
-            Products = models;
+            Products = _productSpecificationService.GetProductSearchResult(string.Empty, string.Empty, string.Empty, string.Empty);
         }
 
         public override string Title { get { return "Product Specifications"; } }

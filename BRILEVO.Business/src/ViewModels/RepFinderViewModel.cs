@@ -51,7 +51,7 @@ namespace BRILEVO.Business.ViewModels
             }
             SalesRepSearchLoading = false;
             Regions = new List<DropDownOption>(
-                RegionOptions.Regions.Values.Select(x => new DropDownOption(x.ToString())));
+                RegionOptions.Regions.Values.Select(x => new DropDownOption(x)));
 
             CustomerServiceRep = _customerService.GetCsRep();
             var user = _userRepository.Get();

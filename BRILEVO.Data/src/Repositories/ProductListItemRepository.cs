@@ -71,8 +71,7 @@ namespace BRILEVO.Data.Repositories
 			}
 
 			var cleanString = stringValue.Replace(",", string.Empty);
-			var breakingStrength = Int32.Parse(cleanString);
-			return breakingStrength;
+			return Int32.Parse(cleanString);
 		}
 			
         /// <summary>
@@ -90,8 +89,7 @@ namespace BRILEVO.Data.Repositories
                 {
                     query = query.Where(x => x.ProductCategoryKey == categoryKey);
                 }
-                var projection = query.ToList().Select(x => x.UsNominalDiameter).ToList();
-                return projection;
+                return query.ToList().Select(x => x.UsNominalDiameter).ToList();
             }
         }
 
@@ -110,8 +108,7 @@ namespace BRILEVO.Data.Repositories
                 {
                     query = query.Where(x => x.ProductCategoryKey == categoryKey);
                 }
-                var projection = query.ToList().Select(x => x.UsMaxTemp).ToList();
-                return projection;
+                return query.ToList().Select(x => x.UsMaxTemp).ToList();
             }
         }
 
@@ -130,8 +127,7 @@ namespace BRILEVO.Data.Repositories
                 {
                     query = query.Where(x => x.ProductCategoryKey == categoryKey);
                 }
-                var projection = query.ToList().Select(x => x.UsBreakingStrength).ToList();
-                return projection;
+                return query.ToList().Select(x => x.UsBreakingStrength).ToList();
             }
         }
 

@@ -57,13 +57,13 @@ namespace BRILEVO.Data.Repositories
         public SalesRep GetById(int id)
         {
             var salesReps = GetAll();
-            return salesReps == null ? null : salesReps.ToList().Where(x => x.Id == id).FirstOrDefault();
+            return salesReps == null ? null : salesReps.Where(x => x.Id == id).FirstOrDefault();
         }
 
         public List<SalesRep> GetByRegion(string region)
         {
             var salesReps = GetAll();
-            return salesReps == null ? null : salesReps.ToList().Where(x => x.Region == region).ToList();
+            return salesReps == null ? null : salesReps.Where(x => x.Region == region).ToList();
         }
 
         #endregion

@@ -69,7 +69,7 @@ namespace BRILEVO.Data.Repositories
         public List<ServiceCenter> GetByRegion(string region)
         {
             var centers = GetAll();
-            return centers == null ? null : centers.ToList().Where(x => x.Region == region).ToList();
+            return centers == null ? null : centers.Where(x => x.Region == region).ToList();
         }
 
         #endregion
