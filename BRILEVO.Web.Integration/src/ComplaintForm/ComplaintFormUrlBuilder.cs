@@ -4,8 +4,7 @@ namespace BRILEVO.Web.Integration.ComplaintForm
 	{
 		public string GetSubmitComplaintFormUrl(string baseUrl)
 		{
-			var url = string.Format("{0}/WebApi/ComplaintFormService.svc/submitform", baseUrl);
-			return url;
+			return string.Format("{0}/WebApi/ComplaintFormService.svc/submitform", baseUrl);
 		}
 	}
 }

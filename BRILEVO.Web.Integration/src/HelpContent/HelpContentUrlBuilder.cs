@@ -4,8 +4,7 @@ namespace BRILEVO.Web.Integration.HelpContent
 	{
 		public string GetHelpContentUrl(string baseUrl)
 		{
-			var url = string.Format("{0}/WebApi/HelpContentService.svc/gethelpcontent", baseUrl);
-			return url;
+			return string.Format("{0}/WebApi/HelpContentService.svc/gethelpcontent", baseUrl);
 		}
 	}
 }

@@ -4,8 +4,7 @@ namespace BRILEVO.Web.Integration.InstallTicket
 	{
 		public string GetGenerateTicketUrl(string baseUrl)
 		{
-			var url = string.Format("{0}/WebApi/InventoryTicketService.svc/inventory/install", baseUrl);
-			return url;
+			return string.Format("{0}/WebApi/InventoryTicketService.svc/inventory/install", baseUrl);
 		}
 	}
 }
