@@ -9,9 +9,7 @@ namespace BRILEVO.Plugins.RestSharp.Droid
         public void Call<T>(string url, Action<RestSharpResult<T>> callback, HttpMethod method, object body = null)
             where T : new()
         {
-            var m = MapMethod(method);
-
-            RestRequest request = new RestRequest(m)
+            RestRequest request = new RestRequest(MapMethod(method))
             {
                 RequestFormat = DataFormat.Json
             };
@@ -24,16 +22,13 @@ namespace BRILEVO.Plugins.RestSharp.Droid
             var client = new RestClient(url);
             client.ExecuteAsync<T>(request, (response) =>
             {
-                RestSharpResult<T> result = GetResult(response);
-                callback(result);
+                callback(GetResult(response));
             });
         }
 
         public void Call(string url, Action<RestSharpResult> callback, HttpMethod method, object body = null)
         {
-            var m = MapMethod(method);
-
-            RestRequest request = new RestRequest(m)
+            RestRequest request = new RestRequest(MapMethod(method))
             {
                 RequestFormat = DataFormat.Json
             };
@@ -47,8 +42,7 @@ namespace BRILEVO.Plugins.RestSharp.Droid
 
             client.ExecuteAsync(request, (response) =>
             {
-                RestSharpResult result = GetResult(response);
-                callback(result);
+                callback(GetResult(response));
             });
         }
 
