@@ -28,9 +28,7 @@ namespace BRILEVO.Droid.Views
         {
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.AboutView);
-            var packageManager = this.PackageManager;
-            var packageName = this.PackageName;
-            var packageInfo = packageManager.GetPackageInfo(packageName, 0);
+            var packageInfo = PackageManager.GetPackageInfo(PackageName, 0);
             var textview = FindViewById<TextView>(Resource.Id.txtAppVersion);
             textview.Text = string.Format(ViewModel.AppVersionText, packageInfo.VersionName, packageInfo.VersionCode);
         }

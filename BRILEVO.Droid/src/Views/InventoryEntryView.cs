@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using System.Windows.Input;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
@@ -52,7 +51,7 @@ namespace BRILEVO.Droid.Views
             var result = await _scanner.Scan();
             if (result != null)
             {
-                ((ICommand)((InventoryEntryViewModel)ViewModel).BarCodeScannedCommand).Execute(result.Text);
+                ((InventoryEntryViewModel)ViewModel).BarCodeScannedCommand.Execute(result.Text);
             }
             return zxingOverlay;
         }
